@@ -17,7 +17,7 @@ namespace BookerPlus
         /// registroNuevo is added only after pending records are applied; it may be null on the
         /// recursive call.
         /// </summary>
-        public static void Actualizar(cRegistro registroNuevo)
+        public static void Actualizar(cRegistro registroNuevo = null)
         {
             // Tracks the record being processed so the catch can describe which one failed.
             cRegistro fallo = null;

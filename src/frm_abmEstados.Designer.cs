@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BookerPlus.CONTROLES;
+using CONTROLES;
 using System.Drawing.Drawing2D;
 
 namespace BookerPlus

@@ -1,4 +1,4 @@
-using BookerPlus.CONTROLES;
+using CONTROLES;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

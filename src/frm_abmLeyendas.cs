@@ -237,14 +237,14 @@ namespace BookerPlus
             this.p_interiorIzquierdo.SuspendLayout();
             this.p_interiorDerecho.SuspendLayout();
             this.p_abajo.SuspendLayout();
-            this.bs_objetos.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_objetos)).BeginInit();
             this.p_abm.SuspendLayout();
             this.p_modElim.SuspendLayout();
             this.p_guardar.SuspendLayout();
             this.p_buscador.SuspendLayout();
             this.cms_formato.SuspendLayout();
-            this.bs_estados.BeginInit();
-            this.bs_formasPagos.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_estados)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_formasPagos)).BeginInit();
             base.SuspendLayout();
             this.btn_eliminar.BackColor = Color.FromArgb(0xa6, 0x46, 0x86);
             this.btn_eliminar.BackgroundImage = (Image)manager.GetObject("btn_eliminar.BackgroundImage");
@@ -381,15 +381,15 @@ namespace BookerPlus
             this.p_interiorDerecho.ResumeLayout(false);
             this.p_interiorDerecho.PerformLayout();
             this.p_abajo.ResumeLayout(false);
-            this.bs_objetos.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_objetos)).EndInit();
             this.p_abm.ResumeLayout(false);
             this.p_modElim.ResumeLayout(false);
             this.p_guardar.ResumeLayout(false);
             this.p_buscador.ResumeLayout(false);
             this.p_buscador.PerformLayout();
             this.cms_formato.ResumeLayout(false);
-            this.bs_estados.EndInit();
-            this.bs_formasPagos.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_estados)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_formasPagos)).EndInit();
             base.ResumeLayout(false);
         }
     }

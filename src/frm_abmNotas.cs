@@ -115,7 +115,7 @@ namespace BookerPlus
             this.p_izquierdo.SuspendLayout();
             this.p_interiorIzquierdo.SuspendLayout();
             this.p_abajo.SuspendLayout();
-            this.bs_receptores.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_receptores)).BeginInit();
             base.SuspendLayout();
             this.p_izquierdo.Size = new Size(0x16b, 0x12f);
             this.p_interiorIzquierdo.Controls.Add(this.txt_nota);
@@ -177,7 +177,7 @@ namespace BookerPlus
             this.p_interiorIzquierdo.ResumeLayout(false);
             this.p_interiorIzquierdo.PerformLayout();
             this.p_abajo.ResumeLayout(false);
-            this.bs_receptores.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_receptores)).EndInit();
             base.ResumeLayout(false);
         }
     }
