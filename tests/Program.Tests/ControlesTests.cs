@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using CLASES;
+using CONTROLES;
+using Xunit;
+
+namespace BookerPlus.Tests
+{
+    public class ControlesTests
+    {
+        // Types each character as a keyboard does: a WM_CHAR message through the control's own WndProc.
+        static void Teclear(Control txt, string teclas)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in teclas)
+                wndProc.Invoke(txt, new object[] { Message.Create(txt.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+        }
+
+        static T Campo<T>(Form frm, string nombre)
+        {
+            return (T)frm.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+        }
+
+        // Shows the dialog modally and, once it is on screen, answers it with accion.
+        static void Responder(Form frm, Action accion)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) => { t.Stop(); accion(); };
+            EventHandler alMostrar = (s, e) => t.Start();
+            frm.Shown += alMostrar;
+            frm.ShowDialog();
+            frm.Shown -= alMostrar;
+        }
+
+        [Fact]
+        public void TextBox_IntRefusesLettersAndKeepsDigits()
+        {
+            TextBox_Int txt = new TextBox_Int { TextDefault = "0" };
+            Teclear(txt, "4x5");
+            Assert.Equal(45, Convert.ToInt32(txt.Text));
+            txt.Text = "abc"; // a pasted or set text that is no number is undone
+            Assert.Equal("45", txt.Text);
+        }
+
+        [Fact]
+        public void TextBox_DecimalKeepsItsDecimals()
+        {
+            TextBox_Decimal txt = new TextBox_Decimal { CantDecimales = 2 };
+            Teclear(txt, "3,14159");
+            Assert.Equal(3.14m, Convert.ToDecimal(txt.Text));
+        }
+
+        [Fact]
+        public void ConfirmacionReportsYesThenNo()
+        {
+            frm_confirmacion frm = new frm_confirmacion("Confirmación", "¿Está seguro?", false);
+            Responder(frm, () => Campo<Button>(frm, "btn_si").PerformClick());
+            Assert.True(frm.RespuestaSi);
+            Responder(frm, () => Campo<Button>(frm, "btn_no").PerformClick());
+            Assert.False(frm.RespuestaSi);
+        }
+
+        [Fact]
+        public void SeleccionGivesThePickedObjectOrNullOnCancel()
+        {
+            object elegido = new object();
+            frm_seleccion frm = new frm_seleccion(new List<object> { "Ninguno", elegido }, "Seleccione");
+            Responder(frm, () =>
+            {
+                DataGridView grilla = Campo<DataGridView>(frm, "dgrid_objetos");
+                grilla.CurrentCell = grilla.Rows[1].Cells[0];
+                Campo<Button>(frm, "btn_aceptar").PerformClick();
+            });
+            Assert.Same(elegido, frm.ObjetoSeleccionado);
+            Responder(frm, () => Campo<Button>(frm, "btn_cancelar").PerformClick());
+            Assert.Null(frm.ObjetoSeleccionado);
+        }
+
+        [Fact]
+        public void ReservasRegistryFindsAWindowByItsBookingUntilRemoved()
+        {
+            cReserva reserva = new cReserva();
+            reserva.ID(4711);
+            cReserva recargada = new cReserva(); // the same booking read again from the database
+            recargada.ID(4711);
+            Form frm = new Form { Tag = reserva };
+            ctrlFormsReservas registro = ctrlFormsReservas.Activa();
+            registro.AgregarForm(frm);
+            Assert.Same(frm, ctrlFormsReservas.Activa().BuscarForm(recargada));
+            registro.EliminarForm(frm);
+            Assert.Null(registro.BuscarForm(recargada));
+        }
+    }
+}
