@@ -12,7 +12,7 @@ CREATE TABLE CONFIGURACION (
     id_subconcepto_pago int, id_subconcepto_senia int, id_subconcepto_venta int, id_subconcepto_a_cuenta int,
     id_cuenta_propia int, id_forma_pago_ca int,
     incluir_adicionales bit NOT NULL, limpieza_automatizada bit NOT NULL, condiciones_unidades bit NOT NULL,
-    altura_filas int NOT NULL, version nvarchar(20)
+    altura_filas int NOT NULL, version nvarchar(20), hora_check_in int NOT NULL, hora_check_out int NOT NULL
 );
 -- Colours are stored as ARGB integers.
 CREATE TABLE INTERFACES (
@@ -60,7 +60,8 @@ CREATE TABLE CUENTAS (
 CREATE TABLE RESERVAS (
     id_reserva int NOT NULL PRIMARY KEY, desde datetime NOT NULL, hasta datetime NOT NULL, id_estado int NOT NULL,
     alta bit NOT NULL, precio decimal(18,2) NOT NULL, observaciones nvarchar(1000), comentarios nvarchar(1000),
-    dni_cliente int, dni_usuario int, id_origen int, Fecha_Creada datetime NOT NULL, credito decimal(18,2) NOT NULL, cerrada bit NOT NULL
+    dni_cliente int, dni_usuario int, id_origen int, Fecha_Creada datetime NOT NULL, credito decimal(18,2) NOT NULL, cerrada bit NOT NULL,
+    comida int NOT NULL
 );
 CREATE TABLE OCUPACIONES (
     id_ocupacion int NOT NULL PRIMARY KEY, id_lugar int NOT NULL, desde datetime NOT NULL, hasta datetime NOT NULL,
@@ -70,7 +71,7 @@ CREATE TABLE ESTADIAS (
     id_ocupacion int NOT NULL PRIMARY KEY, id_reserva int NOT NULL
 );
 CREATE TABLE COMPLEJAS (
-    id_ocupacion int NOT NULL PRIMARY KEY, Pasajeros int NOT NULL, id_tipo int, id_paquete int
+    id_ocupacion int NOT NULL PRIMARY KEY, Pasajeros int NOT NULL, id_tipo int, id_paquete int, cuna bit NOT NULL
 );
 -- Cash desks and their operations.
 CREATE TABLE CAJAS (
@@ -144,4 +145,56 @@ CREATE TABLE LEYENDAS (
 );
 CREATE TABLE ORIGENES (
     id_origen int NOT NULL PRIMARY KEY, descripcion nvarchar(100) NOT NULL, comision decimal(18,2) NOT NULL
+);
+-- lugares y servicios
+-- Kinds of place (unidad: a room type, shown in the Unidades menu; unidad_externa: units of owners outside the
+-- hotel; neither: extras such as parking or umbrellas). LUGARES holds every place (OCUPACIONES.id_lugar);
+-- UNIDADES and UNIDADES_EXTERNAS the extra fields of units. alta 0 = deactivated. A unit's present condition
+-- (id_tipo_condicion) and setup (id_tipo_reserva_actual); its usual setup (id_tipo_reserva).
+CREATE TABLE TIPOS_LUGARES (
+    id_tipo_lugar int NOT NULL PRIMARY KEY, descripcion nvarchar(100) NOT NULL, unidad bit NOT NULL, unidad_externa bit NOT NULL
+);
+CREATE TABLE LUGARES (
+    id_lugar int NOT NULL PRIMARY KEY, nombre nvarchar(100) NOT NULL, id_tipo_lugar int NOT NULL, alta bit NOT NULL
+);
+CREATE TABLE UNIDADES (
+    id_lugar int NOT NULL PRIMARY KEY, descripcion nvarchar(500), banios int NOT NULL, id_tipo_reserva int,
+    id_tipo_condicion int, id_tipo_reserva_actual int
+);
+CREATE TABLE UNIDADES_EXTERNAS (
+    id_lugar int NOT NULL PRIMARY KEY, dni_propietario int, direccion nvarchar(200)
+);
+-- The extras suggested with a unit.
+CREATE TABLE ADICIONALES_SUGERIDOS (
+    id_unidad int NOT NULL, id_adicional int NOT NULL, PRIMARY KEY (id_unidad, id_adicional)
+);
+CREATE TABLE PAQUETES (
+    id_paquete int NOT NULL PRIMARY KEY, nombre nvarchar(100) NOT NULL
+);
+CREATE TABLE TIPOS_RESERVAS (
+    id_tipo_reserva int NOT NULL PRIMARY KEY, nombre nvarchar(100) NOT NULL, una_plaza int NOT NULL, dos_plazas int NOT NULL,
+    personas int NOT NULL
+);
+CREATE TABLE TIPOS_CONDICIONES (
+    id_tipo_condicion int NOT NULL PRIMARY KEY, nombre nvarchar(100) NOT NULL, color int NOT NULL
+);
+-- Services and their duties: a task every cant_dias days.
+CREATE TABLE SERVICIOS (
+    id_servicio int NOT NULL PRIMARY KEY, nombre nvarchar(100) NOT NULL, bar bit NOT NULL
+);
+CREATE TABLE DEBERES (
+    id_servicio int NOT NULL, id_tarea int NOT NULL, cant_dias int NOT NULL, PRIMARY KEY (id_servicio, id_tarea)
+);
+CREATE TABLE TAREAS (
+    id_tarea int NOT NULL PRIMARY KEY, descripcion nvarchar(100) NOT NULL, por_una_plaza bit NOT NULL,
+    por_dos_plazas bit NOT NULL, por_bano bit NOT NULL, por_persona bit NOT NULL
+);
+CREATE TABLE TIPOS_CAMBIOS (
+    id_tipo_cambio int NOT NULL PRIMARY KEY, descripcion nvarchar(100) NOT NULL
+);
+-- reservas
+-- A booking's meal plan is RESERVAS.comida (eComida); an OCUPACIONES row without an ESTADIAS row is a cause
+-- (cCausa); a stay without a COMPLEJAS row is an extra. The companions of a booking, by name.
+CREATE TABLE ACOMPANIANTES (
+    id_reserva int NOT NULL, nombre nvarchar(100) NOT NULL, PRIMARY KEY (id_reserva, nombre)
 );

@@ -27,8 +27,8 @@ VALUES (1, 'Efectivo', 1, 1, 1, 0, 0, 1, 0, 0),
 INSERT INTO CONFIGURACION (id, hotel_nombre, hotel_direccion, inmo_nombre, inmo_direccion, matricula,
     server_host, puerto, ssl, enviar_email, id_estado_confirmada, id_estado_pendiente, id_estado_vencido,
     id_subconcepto_pago, id_subconcepto_senia, id_subconcepto_venta, id_subconcepto_a_cuenta, id_cuenta_propia, id_forma_pago_ca,
-    incluir_adicionales, limpieza_automatizada, condiciones_unidades, altura_filas, version)
-VALUES (1, '', '', '', '', 0, 'smtp.gmail.com', 587, 1, 0, 2, 1, 3, 1, 2, 4, 3, NULL, NULL, 0, 0, 0, 24, '1.0');
+    incluir_adicionales, limpieza_automatizada, condiciones_unidades, altura_filas, version, hora_check_in, hora_check_out)
+VALUES (1, '', '', '', '', 0, 'smtp.gmail.com', 587, 1, 0, 2, 1, 3, 1, 2, 4, 3, NULL, NULL, 0, 0, 0, 24, '1.0', 14, 10);
 -- Provinces, each with its capital (a person's locality is picked from its province).
 INSERT INTO PROVINCIAS (id_provincia, nombre)
 VALUES (1, 'Buenos Aires'),
@@ -83,3 +83,6 @@ VALUES (1, 1, 'La Plata'),
 -- bancarias: the usual kinds of account.
 INSERT INTO TIPOS_CUENTAS (id_tipo_cuenta, nombre) VALUES (1, 'Caja de ahorro'), (2, 'Cuenta corriente');
 INSERT INTO ORIGENES (id_origen, descripcion, comision) VALUES (1, 'Directo', 0);
+-- lugares y servicios: the first place type (the tutorial's units go under it) and the changes the cleaning forecast counts.
+INSERT INTO TIPOS_LUGARES (id_tipo_lugar, descripcion, unidad, unidad_externa) VALUES (1, 'Habitaciones', 1, 0);
+INSERT INTO TIPOS_CAMBIOS (id_tipo_cambio, descripcion) VALUES (1, 'Cambio de blancos'), (2, 'Repaso');

@@ -49,6 +49,8 @@ namespace BookerPlus
 
         private void ActualizarGrilla(List<CLASES.cSucursal> _lista)
         {
+            // Unbound first: under Mono the grid moves to its old row of a shorter list and throws.
+            dgrid_sucursales.DataSource = null;
             bs_sucursales.ResetBindings(true);
             bs_sucursales.DataSource = _lista;
             dgrid_sucursales.DataSource = bs_sucursales;

@@ -43,6 +43,14 @@ namespace BookerPlus
         public frm_abmBase()
         {
             InitializeComponent();
+            // Under Mono a grid rebound to a shorter list moves to the old position and throws
+            // (deleting the last row). The subclasses reset the bindings before they set the new
+            // list, so the position goes back to the first row then.
+            bs_objetos.ListChanged += (s, e) =>
+            {
+                if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && bs_objetos.Position > 0)
+                    bs_objetos.Position = 0;
+            };
         }
 
         // ARRANQUE DEL FORM
@@ -58,6 +66,20 @@ namespace BookerPlus
             // Seteo la fuente de la galleta con el mismo tamaño de la busqueda
             var fuenteObjetos = new Font(dgrid_objetos.Font.FontFamily, lbl_busqueda.Font.Size);
             dgrid_objetos.Font = fuenteObjetos;
+
+            // Under Mono a 12pt cell shows blank unless its row is tall enough: every grid of the
+            // form (the subclasses' too) gets rows that fit the text.
+            foreach (DataGridView grilla in Grillas(this))
+                grilla.RowTemplate.Height = Math.Max(grilla.RowTemplate.Height, 30);
+        }
+
+        private static System.Collections.Generic.IEnumerable<DataGridView> Grillas(Control padre)
+        {
+            foreach (Control c in padre.Controls)
+            {
+                if (c is DataGridView) yield return (DataGridView)c;
+                foreach (DataGridView g in Grillas(c)) yield return g;
+            }
         }
 
         /// <summary>

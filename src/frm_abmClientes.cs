@@ -50,7 +50,7 @@ namespace BookerPlus
             txt_tel.Text = c.Telefono();
             txt_cel.Text = c.Celular();
             txt_direccion.Text = c.Direccion();
-            cb_localidades.Text = _ctrlLocalidades.BuscarProvinciaDe(c.oLocalidad()).Nombre;
+            cb_provincias.Text = _ctrlLocalidades.BuscarProvinciaDe(c.oLocalidad()).Nombre;
             cb_localidades.Text = c.oLocalidad().Nombre;
             txt_profesion.Text = c.Profesion();
             dtp_nacimiento.Value = c.FechaNac();

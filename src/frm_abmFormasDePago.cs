@@ -54,6 +54,8 @@ namespace BookerPlus
 
         private void btn_agregar_Click(object sender, EventArgs e)
         {
+            // Ver keeps the row shown (the first one on opening): a new one must not save over it.
+            _oFormaDePago = null;
             this.txt_nombre.Focus();
         }
 

@@ -53,7 +53,7 @@ namespace BookerPlus
             txt_tel.Text = oMucama.Telefono();
             txt_cel.Text = oMucama.Celular();
             txt_direccion.Text = oMucama.Direccion();
-            cb_localidades.Text = this._ctrlLocalidades.BuscarProvinciaDe(oMucama.oLocalidad()).Nombre;
+            cb_provincias.Text = this._ctrlLocalidades.BuscarProvinciaDe(oMucama.oLocalidad()).Nombre;
             cb_localidades.Text = oMucama.oLocalidad().Nombre;
         }
         #endregion

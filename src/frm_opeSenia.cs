@@ -37,13 +37,12 @@ namespace BookerPlus
             this.OperacionVieja = oSen;
             _oSenia = oSen;
             _oReserva = oRes;
+            InitializeComponent();
             if (confirmarSeña)
             {
                 btn_guardar.Tag = 2;
                 btn_guardar.Text = "Confirmar seña";
             }
-
-            InitializeComponent();
         }
 
         public cSenia Senia
@@ -73,7 +72,7 @@ namespace BookerPlus
                     oCont = (cContrato)cb_contratos.SelectedItem;
 
 
-                _oSenia = new cSenia(cConfiguracion.UsuarioLogueado, (cFormaDePago)cb_formasDePago.SelectedItem, (cSubconcepto)cb_subconceptos.SelectedItem, Convert.ToDecimal(txt_importe.Text), txt_comentario.Text, this.dtp_dia.Value, true, false, oCont, true, this.dtp_vencimiento.Value, (cCaja)this.cb_cajas.SelectedItem);
+                _oSenia = new cSenia(cConfiguracion.UsuarioLogueado, (cFormaDePago)cb_formasDePago.SelectedItem, (cSubconcepto)cb_subconceptos.SelectedItem, Convert.ToDecimal(txt_importe.Text), txt_comentario.Text, this.dtp_dia.Value, true, false, oCont, Convert.ToInt32(btn_guardar.Tag) != 2, this.dtp_vencimiento.Value, (cCaja)this.cb_cajas.SelectedItem);
 
                 this.Close();
             }

@@ -449,6 +449,7 @@ namespace BookerPlus
             this.dgrid_estadias.Location = new System.Drawing.Point(8, 33);
             this.dgrid_estadias.MultiSelect = false;
             this.dgrid_estadias.Name = "dgrid_estadias";
+            this.dgrid_estadias.RowTemplate.Height = 30;
             this.dgrid_estadias.ReadOnly = true;
             this.dgrid_estadias.RowHeadersVisible = false;
             this.dgrid_estadias.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -516,6 +517,7 @@ namespace BookerPlus
             this.dgrid_adicionales.Location = new System.Drawing.Point(8, 33);
             this.dgrid_adicionales.MultiSelect = false;
             this.dgrid_adicionales.Name = "dgrid_adicionales";
+            this.dgrid_adicionales.RowTemplate.Height = 30;
             this.dgrid_adicionales.ReadOnly = true;
             this.dgrid_adicionales.RowHeadersVisible = false;
             this.dgrid_adicionales.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

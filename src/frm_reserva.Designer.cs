@@ -201,6 +201,7 @@ namespace BookerPlus
             this.dgrid_pagos.Location = new System.Drawing.Point(8, 25);
             this.dgrid_pagos.MultiSelect = false;
             this.dgrid_pagos.Name = "dgrid_pagos";
+            this.dgrid_pagos.RowTemplate.Height = 30;
             this.dgrid_pagos.ReadOnly = true;
             this.dgrid_pagos.RowHeadersVisible = false;
             this.dgrid_pagos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -276,6 +277,7 @@ namespace BookerPlus
             this.dgrid_estadias.Location = new System.Drawing.Point(0, 25);
             this.dgrid_estadias.MultiSelect = false;
             this.dgrid_estadias.Name = "dgrid_estadias";
+            this.dgrid_estadias.RowTemplate.Height = 30;
             this.dgrid_estadias.ReadOnly = true;
             this.dgrid_estadias.RowHeadersVisible = false;
             this.dgrid_estadias.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -339,6 +341,7 @@ namespace BookerPlus
             this.dgrid_adicionales.Location = new System.Drawing.Point(0, 25);
             this.dgrid_adicionales.MultiSelect = false;
             this.dgrid_adicionales.Name = "dgrid_adicionales";
+            this.dgrid_adicionales.RowTemplate.Height = 30;
             this.dgrid_adicionales.ReadOnly = true;
             this.dgrid_adicionales.RowHeadersVisible = false;
             this.dgrid_adicionales.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

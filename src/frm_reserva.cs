@@ -14,6 +14,7 @@ namespace BookerPlus
             // Rebuilds every label and grid from the reservation. It runs again on each
             // activation, so edits made in other windows appear here.
             this.Text = "Reserva Nro: " + _obj.ID();
+            _ctrl.CargarPagos(_obj);
             ActualizarGrilla(_obj.Pagos());
             ActualizarGrilla(_obj.Adicionales());
             ActualizarGrilla(_obj.EstadiasComplejas());

@@ -22,6 +22,8 @@ namespace CLASES
         public void ID(int id) { _id = id; }
         public bool Ingreso() { return _ingreso; }
         public bool Egreso() { return _egreso; }
+        public void Ingreso(bool ingreso) { _ingreso = ingreso; }
+        public void Egreso(bool egreso) { _egreso = egreso; }
         public List<cSubconcepto> Subconceptos() { return _subconceptos; }
         /// <summary>Takes the subconcepts (null for none); each is made this concept's.</summary>
         public void Subconceptos(List<cSubconcepto> subconceptos)

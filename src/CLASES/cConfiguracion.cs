@@ -17,6 +17,9 @@ namespace CLASES
         public static int Matricula { get; set; }
         public static cEstablecimiento Establecimiento { get; set; } = new cEstablecimiento();
         public static string Version { get; set; } = "";
+        /// <summary>Hours of check-in and check-out (frm_configCheckInOut), for the Check-In y Check-Out sheet.</summary>
+        public static int HoraCheckIn { get; set; } = 14;
+        public static int HoraCheckOut { get; set; } = 10;
         #endregion
 
         #region Correo

@@ -29,9 +29,12 @@ namespace CLASES
 
         #region Metodos
         public cTipoReserva TipoReserva() { return _tipo; }
+        public void TipoReserva(cTipoReserva tipo) { _tipo = tipo; }
         public cPaquete Paquete() { return _paquete; }
+        public void Paquete(cPaquete paquete) { _paquete = paquete; }
         /// <summary>True when the room needs a cot.</summary>
         public bool Cuna() { return _cuna; }
+        public void Cuna(bool cuna) { _cuna = cuna; }
         #endregion
     }
 }

@@ -36,6 +36,7 @@ namespace CLASES
         public void ID(int id) { _id = id; }
         /// <summary>Its operations count in the desk's cash (TotalenCaja).</summary>
         public bool Caja() { return _caja; }
+        public void Caja(bool caja) { _caja = caja; }
         public override string ToString() { return Nombre; }
         #endregion
     }

@@ -9,5 +9,9 @@ namespace CLASES
         #endregion
 
         public cLeyenda(string titulo, string descripcion) { Titulo = titulo; Descripcion = descripcion; }
+
+        private int _id;
+        public int ID() { return _id; }
+        public void ID(int id) { _id = id; }
     }
 }

@@ -9,6 +9,10 @@ namespace CLASES
     public abstract class cOcupacion
     {
         #region Propiedades
+        private int _id;
+        /// <summary>The row of OCUPACIONES (0 until stored).</summary>
+        public int ID() { return _id; }
+        public void ID(int id) { _id = id; }
         public cLugar Lugar { get; set; }
         public DateTime Desde { get; set; }
         public DateTime Hasta { get; set; }

@@ -10,6 +10,10 @@ namespace CLASES
 
         public cOrigen(string descripcion, decimal comision) { Descripcion = descripcion; Comision = comision; }
 
+        private int _id;
+        public int ID() { return _id; }
+        public void ID(int id) { _id = id; }
+
         public override string ToString() { return Descripcion; }
     }
 }

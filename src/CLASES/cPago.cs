@@ -15,7 +15,7 @@ namespace CLASES
                      bool esIngreso, bool vista, cContrato contrato, cOcupacion ocupacion, cCaja caja, decimal cotizacion)
             : base(usuario, formaPago, subconcepto, importe, comentario, fecha, esIngreso, vista, contrato, caja)
         {
-            _ocupacion = ocupacion; Cotizacion = cotizacion;
+            Ocupacion(ocupacion); Cotizacion = cotizacion;
         }
 
         #region Propiedades y metodos
@@ -23,7 +23,8 @@ namespace CLASES
         /// <summary>What the booking still owed after this payment, for statements (the booking's grid hides it).</summary>
         public decimal Saldo { get; set; }
         public cOcupacion Ocupacion() { return _ocupacion; }
-        public void Ocupacion(cOcupacion ocupacion) { _ocupacion = ocupacion; }
+        /// <summary>Ties the payment to the occupancy, and to its stored number when it has one.</summary>
+        public void Ocupacion(cOcupacion ocupacion) { _ocupacion = ocupacion; if (ocupacion != null && ocupacion.ID() != 0) _nroOcupacion = ocupacion.ID(); }
         /// <summary>The stored number of the occupancy paid for.</summary>
         public int NroOcupacion() { return _nroOcupacion; }
         public void NroOcupacion(int nro) { _nroOcupacion = nro; }

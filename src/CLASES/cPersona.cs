@@ -23,6 +23,8 @@ namespace CLASES
         public string Direccion() { return _direccion; }
         public string Mail() { return _mail; }
         public cLocalidad oLocalidad() { return _localidad; }
+        /// <summary>Takes new contact data (a client edited from its booking).</summary>
+        public void Datos(string telefono, string celular, string direccion, string mail) { _telefono = telefono; _celular = celular; _direccion = direccion; _mail = mail; }
         #endregion
 
         public override string ToString() { return Nombre; }

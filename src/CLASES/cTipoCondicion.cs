@@ -12,5 +12,7 @@ namespace CLASES
         public void ID(int id) { _id = id; }
         public string Nombre { get; set; }
         public cColor oColor() { return _color; }
+        /// <summary>The colour itself: the second column of the types grid, painted in it.</summary>
+        public System.Drawing.Color Color { get { return _color.COLOR; } }
     }
 }

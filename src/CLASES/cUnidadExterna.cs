@@ -14,5 +14,6 @@ namespace CLASES
 
         public string Direccion { get; set; }
         public cPropietario oPropietario() { return _propietario; }
+        public void oPropietario(cPropietario propietario) { _propietario = propietario; }
     }
 }

@@ -52,6 +52,8 @@ namespace CONTROLADORA
             cConfiguracion.LimpiezaAutomatizada = Convert.ToBoolean(c["limpieza_automatizada"]);
             cConfiguracion.CondicionesUnidades = Convert.ToBoolean(c["condiciones_unidades"]);
             cConfiguracion.AlturaFilas = Convert.ToInt32(c["altura_filas"]);
+            cConfiguracion.HoraCheckIn = Convert.ToInt32(c["hora_check_in"]);
+            cConfiguracion.HoraCheckOut = Convert.ToInt32(c["hora_check_out"]);
         }
 
         private static cEmpresa Empresa(DataRow c, string p)
@@ -153,6 +155,13 @@ namespace CONTROLADORA
         public void ModificarHotel()
         {
             GuardarEmpresa("hotel_", cConfiguracion.Hotel);
+        }
+
+        /// <summary>Saves the check-in and check-out hours (frm_configCheckInOut).</summary>
+        public void ModificarCheckInOut()
+        {
+            cDatos.Ejecutar("UPDATE CONFIGURACION SET hora_check_in = @i, hora_check_out = @o WHERE id = 1",
+                "@i", cConfiguracion.HoraCheckIn, "@o", cConfiguracion.HoraCheckOut);
         }
 
         /// <summary>A null logo keeps the stored one (SQL Server takes no untyped null for varbinary).</summary>

@@ -1,0 +1,204 @@
+using CLASES;
+using CONTROLADORA;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BookerPlus.Tests
+{
+    public class CatalogosUnidadesTests
+    {
+        /// <summary>A control of the form, private to it or to one of its bases.</summary>
+        static T Campo<T>(object frm, string nombre)
+        {
+            for (Type t = frm.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(frm);
+            }
+            throw new MissingFieldException(nombre);
+        }
+
+        static void Click(object frm, string boton) { Campo<Button>(frm, boton).PerformClick(); }
+
+        static void Texto(object frm, string campo, string texto) { Campo<TextBox>(frm, campo).Text = texto; }
+
+        static List<string> Grilla(Form frm)
+        {
+            return Campo<DataGridView>(frm, "dgrid_objetos").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToList();
+        }
+
+        static void Elegir(Form frm, int fila)
+        {
+            DataGridView g = Campo<DataGridView>(frm, "dgrid_objetos");
+            g.CurrentCell = g.Rows[fila].Cells[0];
+            g.Rows[fila].Selected = true;
+        }
+
+        /// <summary>
+        /// Runs accion while answering the modal dialogs it opens: messages (kept, answered Sí), other
+        /// dialogs through otro, and the list of deactivated items (all ticked and restored).
+        /// </summary>
+        static List<string> ConDialogos(Action accion, Action<Form> otro = null)
+        {
+            List<string> mensajes = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (f is frm_confirmacion c) { mensajes.Add(c.Argumento); Click(c, "btn_si"); }
+                    else if (f is frm_deBajas b)
+                    {
+                        CheckedListBox clb = Campo<CheckedListBox>(b, "clb_lista");
+                        for (int i = 0; i < clb.Items.Count; i++) clb.SetItemChecked(i, true);
+                        Click(b, "btn_guardar");
+                    }
+                    else otro?.Invoke(f);
+                }
+            };
+            t.Start();
+            try { accion(); } finally { t.Stop(); t.Dispose(); }
+            return mensajes;
+        }
+
+        /// <summary>Adds two items through the form (Agregar, fields, Guardar), each filled by llenar.</summary>
+        static void AgregarDos(Form frm, Action<string> llenar, params string[] nombres)
+        {
+            foreach (string n in nombres)
+                ConDialogos(() => { Click(frm, "btn_agregar"); llenar(n); Click(frm, "btn_guardar"); });
+        }
+
+        [Fact]
+        public void TiposDeReservaSeAgreganModificanYEliminanYSinNombreAvisan()
+        {
+            BaseDePrueba.Crear();
+            frm_abmTiposReservas frm = frm_abmTiposReservas.AbrirForm();
+            frm.Show();
+            AgregarDos(frm, n => { Texto(frm, "txt_descripcion", n); Texto(frm, "txt_unaPlaza", "1"); Texto(frm, "txt_dosPlazas", "1"); Texto(frm, "txt_personas", "3"); },
+                       "Triple", "Doble");
+            Assert.Equal(new[] { "Doble", "Triple" }, Grilla(frm));
+            Elegir(frm, 0);
+            ConDialogos(() => { Click(frm, "btn_modificar"); Texto(frm, "txt_descripcion", "Matrimonial"); Texto(frm, "txt_personas", "2"); Click(frm, "btn_guardar"); });
+            Elegir(frm, 1);
+            ConDialogos(() => Click(frm, "btn_eliminar"));
+            Assert.Equal(new[] { "Ninguno", "Matrimonial", "Nuevo tipo..." }, new ctrlTiposReservas().ListaParaComboBox().Select(t => t.Nombre));
+            Assert.Equal(2, new ctrlTiposReservas().DevolverLista()[0].Cant_Personas);
+
+            List<string> mensajes = ConDialogos(() => { Click(frm, "btn_agregar"); Texto(frm, "txt_descripcion", ""); Texto(frm, "txt_personas", "2"); Click(frm, "btn_guardar"); });
+            Assert.Equal(new[] { "Ingrese el nombre del tipo de reserva." }, mensajes);
+            frm.Close();
+        }
+
+        [Fact]
+        public void TiposDeCondicionGuardanSuColorYSinColorAvisan()
+        {
+            BaseDePrueba.Crear();
+            frm_abmTiposCondiciones frm = frm_abmTiposCondiciones.AbrirForm();
+            frm.Show();
+            Panel color = Campo<Panel>(frm, "p_color");
+            AgregarDos(frm, n => { Texto(frm, "txt_nombre", n); color.Tag = new cColor(n == "Limpia" ? Color.Green : Color.Red); }, "Limpia", "Sucia");
+            Elegir(frm, 1);
+            ConDialogos(() => { Click(frm, "btn_modificar"); Texto(frm, "txt_nombre", "Por limpiar"); Click(frm, "btn_guardar"); });
+            Assert.Equal(new[] { "Limpia", "Por limpiar" }, Grilla(frm));
+            Assert.Equal(Color.Red.ToArgb(), Campo<DataGridView>(frm, "dgrid_objetos").Rows[1].Cells[1].Style.BackColor.ToArgb());
+            Elegir(frm, 0);
+            ConDialogos(() => Click(frm, "btn_eliminar"));
+            Assert.Equal(new[] { "Por limpiar" }, new ctrlTiposCondiciones().DevolverLista().Select(t => t.Nombre));
+
+            color.Tag = null;
+            List<string> mensajes = ConDialogos(() => { Click(frm, "btn_agregar"); Texto(frm, "txt_nombre", "Bloqueada"); Click(frm, "btn_guardar"); });
+            Assert.StartsWith("Elija un color", mensajes.Single());
+            frm.Close();
+        }
+
+        [Fact]
+        public void ServicioSeGuardaConSusDeberesYTareasRepetidasAvisan()
+        {
+            BaseDePrueba.Crear();
+            frm_abmTareas tareas = frm_abmTareas.AbrirForm(false);
+            tareas.Show();
+            AgregarDos(tareas, n => { Texto(tareas, "txt_nombre", n); Campo<RadioButton>(tareas, n == "Sábanas" ? "rb_porDosPlazas" : "rb_PorPersonas").Checked = true; },
+                       "Sábanas", "Toallas");
+            Assert.Equal(new[] { "Sábanas", "Toallas" }, Grilla(tareas));
+            tareas.Close();
+
+            frm_abmServicios frm = frm_abmServicios.AbrirForm();
+            frm.Show();
+            Queue<string> deberes = new Queue<string>(new[] { "Toallas", "Sábanas", "Toallas" });
+            Action<Form> deber = f =>
+            {
+                ComboBox cb = Campo<ComboBox>(f, "cb_tareas");
+                cb.SelectedItem = cb.Items.Cast<cTarea>().First(t => t.Descripcion == deberes.Peek());
+                Texto(f, "txt_cantDias", deberes.Dequeue() == "Toallas" ? "1" : "3");
+                Click(f, "btn_guardar");
+            };
+            List<string> mensajes = ConDialogos(() =>
+            {
+                Click(frm, "btn_agregar");
+                Texto(frm, "txt_nombre", "Limpieza diaria");
+                for (int i = 0; i < 3; i++) Click(frm, "btn_agregarDeber");
+                Click(frm, "btn_guardar");
+            }, deber);
+            Assert.Equal(new[] { "El servicio ya tiene la tarea Toallas." }, mensajes);
+            cServicio servicio = new ctrlServicios().DevolverLista().Single();
+            Assert.Equal(new[] { "Sábanas 3", "Toallas 1" }, servicio.Deberes().Select(d => d.oTarea.Descripcion + " " + d.CantDias));
+            Assert.Throws<Exception>(() => new ctrlTareas().Eliminar(servicio.Deberes()[0].oTarea));
+            frm.Close();
+        }
+
+        [Fact]
+        public void PaquetesYAdicionalesSeAgreganModificanYEliminan()
+        {
+            BaseDePrueba.Crear();
+            cTipoLugar cocheras = new cTipoLugar("Cocheras", false, false);
+            new ctrlTiposLugares().Agregar(cocheras);
+            Form[] pantallas = { frm_abmPaquetes.AbrirForm(), new frm_abmAdicionales(cocheras) };
+            foreach (Form frm in pantallas)
+            {
+                frm.Show();
+                AgregarDos(frm, n => Texto(frm, "txt_nombre", n), "B", "A");
+                Elegir(frm, 0);
+                ConDialogos(() => { Click(frm, "btn_modificar"); Texto(frm, "txt_nombre", "C"); Click(frm, "btn_guardar"); });
+                Elegir(frm, 0);
+                ConDialogos(() => Click(frm, "btn_eliminar"));
+                Assert.Equal(new[] { "C" }, Grilla(frm));
+                Assert.Equal(new[] { "Ingrese el nombre" }, ConDialogos(() => { Click(frm, "btn_agregar"); Click(frm, "btn_guardar"); }).Select(m => m.Substring(0, 17)));
+                frm.Close();
+            }
+            Assert.Equal(new[] { "C" }, new ctrlPaquetes().DevolverLista().Select(p => p.Nombre));
+            Assert.Equal(new[] { "C" }, new ctrlAdicionales().SugerenciasDisponibles(cocheras, new List<cAdicional>()).Select(a => a.Nombre));
+            Assert.Equal(new[] { "Habitaciones" }, new ctrlTiposLugares().ListaSoloUnidades().Select(t => t.Descripcion));
+        }
+
+        [Fact]
+        public void UnidadEnUsoNoSeEliminaSeDaDeBajaYVuelveConDarDeAlta()
+        {
+            BaseDePrueba.Crear();
+            cTipoLugar habitaciones = new ctrlTiposLugares().DevolverLista()[0];
+            ctrlUnidades ctrl = new ctrlUnidades();
+            foreach (string n in new[] { "101", "102" })
+                ctrl.Guardar(null, new cUnidad(n, "", 1, null, habitaciones, null));
+            cUnidad usada = ctrl.DevolverListaHotel()[0];
+            cDatos.Ejecutar("INSERT INTO OCUPACIONES (id_ocupacion, id_lugar, desde, hasta, importe) VALUES (1, @l, @d, @d, 0)", "@l", usada.ID(), "@d", DateTime.Today);
+
+            Assert.True(ctrl.EstaEnUso(usada));
+            Assert.False(ctrl.EstaEnUso(ctrl.DevolverListaHotel()[1]));
+            Assert.Throws<Exception>(() => ctrl.Eliminar(usada));
+            Assert.True(ctrl.Eliminar(ctrl.DevolverListaHotel()[1]).Eliminar);
+            Assert.Equal(new[] { "101" }, new ctrlUnidades().DevolverLista().Select(u => u.Nombre));
+
+            ctrl.DarBaja(usada);
+            Assert.Empty(ctrl.DevolverListaHotel());
+            List<object> altas = null;
+            ConDialogos(() => { frm_deBajas b = new frm_deBajas(ctrl.DevolverListaBajas(), "unidades"); b.ShowDialog(); altas = b.ListaParaAltas; });
+            Assert.True(ctrl.DarDeAlta((cUnidad)altas.Single()).Agregar);
+            Assert.Equal(new[] { "101" }, ctrl.DevolverListaHotel().Select(u => u.Nombre));
+            Assert.Empty(ctrl.DevolverListaBajas());
+        }
+    }
+}
