@@ -247,10 +247,9 @@ namespace BookerPlus
                 {
                     this.ActualizarGrilla(_ctrl.DevolverLista());
 
-                    // Only the unit in the grid's current row after the reload is drawn. If
-                    // several units are restored at once, the rest are not drawn from here.
-                    if (_oUnidad == null)
-                        ctrlPanelContenedorOcupaciones.Activa().DibujarNuevaUnidad((cUnidadExterna)dgrid_objetos.CurrentRow.DataBoundItem);
+                    // Every restored unit is drawn back onto the occupancy board.
+                    foreach (object o in frm.ListaParaAltas)
+                        ctrlPanelContenedorOcupaciones.Activa().DibujarNuevaUnidad((cUnidadExterna)o);
                 }
             }
             catch (Exception f)

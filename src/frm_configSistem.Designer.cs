@@ -549,7 +549,7 @@ namespace BookerPlus
             this.nud_altoFila.Name = "nud_altoFila";
             this.nud_altoFila.Size = new System.Drawing.Size(269, 27);
             this.nud_altoFila.TabIndex = 237;
-            this.nud_altoFila.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nud_altoFila.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.nud_altoFila.Value = new decimal(new int[] {
             36,
             0,

@@ -106,14 +106,15 @@ namespace BookerPlus
                 ctrlCajas cajas = new ctrlCajas();
                 ctrlOcupaciones ocu = new ctrlOcupaciones();
 
+                int suma = 0;
                 // Only the date parts of the pickers bound the query.
                 foreach (cReserva res in reservas.DevolverLista(dtp_desde.Value.Date, dtp_hasta.Value.Date))
                 {
+                    suma++;
                     ContarEstado(res);
                     ContarPagos(res);
                     
                 }
-                int suma = 0;
                 //ORDEN POR DIA EN GRAFICO
                 if ((dtp_hasta.Value - dtp_desde.Value).Days > 60)
                 {

@@ -103,6 +103,7 @@ namespace CONTROLADORA
             cDatos.Ejecutar("DELETE FROM ADICIONALES_SUGERIDOS WHERE id_unidad = @id", "@id", u.ID());
             foreach (cAdicional a in u.Adicionales())
                 cDatos.Ejecutar("INSERT INTO ADICIONALES_SUGERIDOS (id_unidad, id_adicional) VALUES (@u, @a)", "@u", u.ID(), "@a", a.ID());
+            Ordenar();
         }
 
         /// <summary>Deletes a unit and its rows; its place in memory goes.</summary>
@@ -118,8 +119,11 @@ namespace CONTROLADORA
         {
             cDatos.Ejecutar("UPDATE LUGARES SET alta = @a WHERE id_lugar = @id", "@a", alta, "@id", u.ID());
             Memoria().RemoveAll(x => x.ID() == u.ID());
-            if (alta) Memoria().Add(u);
+            if (alta) { Memoria().Add(u); Ordenar(); }
         }
+
+        /// <summary>The memory stays in the order of the names, as the grids show the units.</summary>
+        private static void Ordenar() { Memoria().Sort((a, b) => string.CompareOrdinal(a.Nombre, b.Nombre)); }
 
         internal static bool Usada(cUnidad u)
         {

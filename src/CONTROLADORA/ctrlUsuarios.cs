@@ -75,8 +75,8 @@ namespace CONTROLADORA
         /// <summary>Whether the typed PIN is the user's, as stored now, and the user is active.</summary>
         public bool Login(cUsuario usuario, string pin)
         {
-            cUsuario guardado = Buscar(usuario.DNI);
-            return guardado != null && DevolverLista().Exists(u => u.DNI == usuario.DNI) && guardado.ClaveCorrecta(pin);
+            List<cUsuario> activo = Lista("WHERE u.dni = @dni AND u.alta = @a", "@dni", usuario.DNI, "@a", true);
+            return activo.Count == 1 && activo[0].ClaveCorrecta(pin);
         }
 
         /// <summary>Whether the PIN is that of an active user whose permission includes users.</summary>
