@@ -198,3 +198,27 @@ CREATE TABLE TIPOS_CAMBIOS (
 CREATE TABLE ACOMPANIANTES (
     id_reserva int NOT NULL, nombre nvarchar(100) NOT NULL, PRIMARY KEY (id_reserva, nombre)
 );
+-- notas y bar
+-- Notes from one user to another (dni_emisor, dni_receptor), or maintenance notes (mantenimiento 1, shared by all).
+CREATE TABLE NOTAS (
+    id_nota int NOT NULL PRIMARY KEY, dni_emisor int NOT NULL, dni_receptor int NOT NULL, escrito datetime NOT NULL,
+    fecha datetime NOT NULL, nota nvarchar(1000) NOT NULL, respuesta nvarchar(500), mantenimiento bit NOT NULL, resuelto bit NOT NULL
+);
+-- The articles of the bar, and the sales charged to a stay: each line with the price of the day of the sale.
+CREATE TABLE ARTICULOS (
+    id_articulo int NOT NULL PRIMARY KEY, descripcion nvarchar(100) NOT NULL, precio decimal(18,2) NOT NULL
+);
+CREATE TABLE VENTAS (
+    id_venta int NOT NULL PRIMARY KEY, id_ocupacion int NOT NULL, fecha datetime NOT NULL, dni_usuario int
+);
+CREATE TABLE ITEMS_VENTAS (
+    id_venta int NOT NULL, id_articulo int NOT NULL, cantidad int NOT NULL, precio decimal(18,2) NOT NULL,
+    PRIMARY KEY (id_venta, id_articulo)
+);
+-- Which maid cleans which place on a day; the kinds of repair.
+CREATE TABLE ASIGNACIONES_MUCAMAS (
+    fecha datetime NOT NULL, id_lugar int NOT NULL, dni_mucama int NOT NULL, PRIMARY KEY (fecha, id_lugar)
+);
+CREATE TABLE TIPOS_REPARACIONES (
+    id_tipo_reparacion int NOT NULL PRIMARY KEY, descripcion nvarchar(100) NOT NULL
+);

@@ -38,6 +38,7 @@ namespace BookerPlus
             ((System.ComponentModel.ISupportInitialize)(this.bs_subclientes)).BeginInit();
             this.cms_verCosas.SuspendLayout();
             this.SuspendLayout();
+            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

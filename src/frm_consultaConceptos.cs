@@ -53,6 +53,8 @@ namespace BookerPlus
             bs_subconceptos.ResetBindings(true);
             bs_subconceptos.DataSource = _lista;
             cb_subconceptos.DataSource = bs_subconceptos;
+            // Under Mono a reloaded list leaves no item selected; the first ("Todos") is selected.
+            cb_subconceptos.SelectedIndex = 0;
         }
         private void ActualizarCB(List<cCaja> _lista)
         {
@@ -291,6 +293,7 @@ namespace BookerPlus
             this.p_cajas.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajas)).BeginInit();
             this.SuspendLayout();
+            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

@@ -33,6 +33,7 @@ namespace BookerPlus
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajasDesde)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajasHasta)).BeginInit();
             this.SuspendLayout();
+            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

@@ -40,7 +40,9 @@ namespace CLASES
         #region Metodos
         public int ID() { return _id; }
         public cUsuario Emisor() { return _emisor; }
+        public void Emisor(cUsuario emisor) { _emisor = emisor; }
         public cUsuario Receptor() { return _receptor; }
+        public void Receptor(cUsuario receptor) { _receptor = receptor; }
         /// <summary>When the note was first written.</summary>
         public DateTime Escrito() { return _escrito; }
         /// <summary>True for a maintenance note.</summary>

@@ -175,8 +175,8 @@ namespace CONTROLADORA
         public static cReserva abmReserva(cRegistro registro) { return ctrlReservas.Sincronizar(registro.Reserva); }
         public static cReserva CambiarFechas(cRegistro registro) { return ctrlReservas.Sincronizar(registro.Reserva); }
 
-        /// <summary>A sale: there is no sales table yet (bar, issue 13), so nothing here holds sales.</summary>
-        public static void abmVenta(cRegistro registro) { }
+        /// <summary>A sale made or deleted elsewhere: the booking of its stay, if here, reads its sales again.</summary>
+        public static void abmVenta(cRegistro registro) { ctrlVentas.Recargar(registro.Ocupacion); }
 
         /// <summary>A note: the notes windows read the notes from the database when refreshed, nothing here holds them.</summary>
         public static void Notas(cRegistro registro) { }

@@ -344,8 +344,8 @@ namespace CONTROLADORA
             }
         }
 
-        /// <summary>The sales charged to the booking: there is no sales table yet (bar, issue 13), so there are none.</summary>
-        public void CargarVentas(cReserva reserva) { reserva.Ventas().Clear(); }
+        /// <summary>Reads the amounts of the sales of the bar charged to the booking's stays.</summary>
+        public void CargarVentas(cReserva reserva) { reserva.Ventas().Clear(); reserva.Ventas().AddRange(new ctrlVentas().DevolverLista(reserva).Select(v => v.Total)); }
 
         /// <summary>
         /// The stay a payment of the booking is made for: its first unit, else its first stay. A payment saved
