@@ -56,10 +56,6 @@ namespace BookerPlus
             // 
             this.p_interiorIzquierdo.Size = new System.Drawing.Size(715, 316);
             // 
-            // dgrid_objetos: rows tall enough for the 12pt cells under Mono
-            // 
-            this.dgrid_objetos.RowTemplate.Height = 30;
-            // 
             // p_buscador
             // 
             this.p_buscador.Size = new System.Drawing.Size(715, 48);

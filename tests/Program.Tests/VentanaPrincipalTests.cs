@@ -1,0 +1,230 @@
+using CLASES;
+using CONTROLADORA;
+using CONTROLES;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BookerPlus.Tests
+{
+    /// <summary>
+    /// The main window, begun behind its trial check: built as Program.Main and the splash build it, its
+    /// grid set up as the lines of Frm_index_Shown after the check, and driven through its handlers.
+    /// </summary>
+    public class VentanaPrincipalTests
+    {
+        const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, Todo).GetValue(o); }
+        static void Llamar(object o, string metodo, params object[] args) { o.GetType().GetMethod(metodo, Todo).Invoke(o, args); }
+        static void Handler(Form f, string metodo, object sender = null) { Llamar(f, metodo, sender, EventArgs.Empty); }
+
+        static Form Ventana()
+        {
+            ctrlConfiguracion conf = new ctrlConfiguracion();
+            ctrlReservas reservas = new ctrlReservas();
+            ctrlCajas cajas = new ctrlCajas();
+            Type tipo = typeof(ctrlReservas).Assembly.GetType("BookerPlus.Frm_index", true);
+            Form f = (Form)Activator.CreateInstance(tipo, conf, new ctrlUnidades(), reservas, cajas, new ctrlOcupaciones());
+            Llamar(f, "CargarLeyendas");
+            cEstadoGrillaOcupaciones estado = new cEstadoGrillaOcupaciones(DateTime.Today);
+            tipo.GetField("_estadoGrilla", Todo).SetValue(f, estado);
+            ctrlPanelesDias dias = new ctrlPanelesDias(Campo<Panel>(f, "p_dias"), Campo<Label>(f, "lbl_dia"), Campo<Label>(f, "lbl_mes"), estado);
+            tipo.GetField("_panelesDias", Todo).SetValue(f, dias);
+            cajas.TraerCajaActual();
+            cajas.RutinaDeControl();
+            reservas.VerificarVencimientos();
+            ctrlPanelContenedorOcupaciones grilla = new ctrlPanelContenedorOcupaciones(Campo<Panel>(f, "p_contenedorOcupaciones"),
+                (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "label_ocupacion_DoubleClick"),
+                (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "p_contenedorOcupaciones_Click"),
+                Campo<ContextMenuStrip>(f, "cms_opcionesOcupacion"), estado, Campo<ToolTip>(f, "tt_mensaje"), Campo<ContextMenuStrip>(f, "cms_opcionesUnidad"));
+            tipo.GetField("_PanelOcupaciones", Todo).SetValue(f, grilla);
+            dias.DibujarDias();
+            grilla.DibujarUnidades();
+            grilla.PonerImgDeFondo(Campo<Label>(f, "lbl_unidades").Width);
+            Llamar(f, "CambioDeFecha");
+            cConfiguracion.UltimoRegistro = DateTime.Now;
+            Campo<Panel>(f, "p_reservas").Visible = true;
+            grilla.CambiarOcupaciones();
+            return f;
+        }
+
+        static cUsuario Usuario(int dni, string pin, cPermiso permiso)
+        {
+            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
+            new ctrlUsuarios().Guardar(null, new cUsuario(dni, "Usuario " + dni, "", "", "", "u" + dni + "@hotel.example", loc, permiso,
+                                                          Seguridad.Encriptar(pin), new ctrlInterfaces().DevolverLista()[0], Seguridad.Encriptar("")));
+            return new ctrlUsuarios().Buscar(dni);
+        }
+
+        static cUnidad Unidad(string nombre)
+        {
+            cUnidad u = new cUnidad(nombre, "", 1, null, new ctrlTiposLugares().ListaSoloUnidades()[0], null);
+            new ctrlUnidades().Guardar(null, u);
+            return u;
+        }
+
+        /// <summary>Runs accion answering its modal dialogs with responder (closing them when it does not).</summary>
+        static void ConDialogos(Action accion, Func<Form, bool> responder)
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && d.Visible).ToList())
+                    if (!responder(d)) d.Close();
+            };
+            t.Start();
+            try { accion(); } finally { t.Stop(); t.Dispose(); }
+        }
+
+        static void Pulsar(Form f, string boton) { Campo<Button>(f, boton).PerformClick(); }
+
+        [Fact]
+        public void LaGrillaMuestraUnidadesYOcupacionesSeMueveAbreLaReservaYCambiaEstadoYLugar()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            cUnidad u101 = Unidad("101"), u102 = Unidad("102"), u103 = Unidad("103");
+            cReserva r = new cReserva { Desde = DateTime.Today.AddDays(1), Hasta = DateTime.Today.AddDays(3), Origen = new ctrlOrigenes().DevolverLista()[0] };
+            r.Estadias(new cEstadiaCompleja(u101, r.Desde, r.Hasta, "", 2000, 2, null, null, false));
+            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
+            ctrlRegistros.AgregarRegistro(new ctrlProcesosReserva().CrearReserva(r, null, new cCliente(30111222, "Ana Sosa", "", "", "", "", loc, "", DateTime.Today, "")));
+            ctrlRegistros.AgregarRegistro(new ctrlCausas().Agregar(new cCausa(u102, DateTime.Today, DateTime.Today.AddDays(4), "Pintura", 0)));
+
+            Form f = Ventana();
+            Panel contenedor = Campo<Panel>(f, "p_contenedorOcupaciones");
+            List<PanelLugar> filas = contenedor.Controls.OfType<PanelLugar>().ToList();
+            Assert.Equal(new[] { "101", "102", "103" }, filas.Select(p => p.oLugar.Nombre));
+            Func<string, List<PanelOcupacion>> en = n => filas.Single(p => p.oLugar.Nombre == n).Controls.OfType<PanelOcupacion>().ToList();
+            PanelOcupacion estadia = en("101").Single();
+            Assert.Same(r, ((cEstadia)estadia.Ocupacion).Reserva());
+            Assert.Equal(r.Estado.Color, estadia.Etiqueta.BackColor);
+            Assert.Equal("Pintura", en("102").Single().Etiqueta.Text);
+            Assert.Empty(en("103"));
+
+            // Days: on to the next ones (the stay is not there), back again, 60 days.
+            Handler(f, "btn_siguiente_Click");
+            Assert.Empty(en("101"));
+            Handler(f, "btn_atras_Click");
+            Assert.Same(estadia, en("101").Single());
+            Handler(f, "tsmDias30_Click", new ToolStripMenuItem { Tag = "60" });
+            Assert.Equal(60, Campo<Panel>(f, "p_dias").Controls.OfType<Label>().Count() - 1);
+
+            // A double-click opens the booking.
+            Llamar(f, "label_ocupacion_DoubleClick", estadia.Etiqueta, EventArgs.Empty);
+            Form reserva = ctrlFormsReservas.Activa().BuscarForm(r);
+            Assert.NotNull(reserva);
+            reserva.Close();
+
+            // The context menu: another state, another place.
+            Campo<ContextMenuStrip>(f, "cms_opcionesOcupacion").Tag = estadia;
+            cEstado siguiente = r.Estado.Siguientes().First(s => !s.Cancelada);
+            ToolStripMenuItem estados = Campo<ToolStripMenuItem>(f, "cmsCambiarEstado"), item = new ToolStripMenuItem(siguiente.Nombre) { Tag = siguiente };
+            estados.Tag = estadia;
+            estados.DropDownItems.Add(item);
+            Handler(f, "cmsCambiarEstado_Click", item);
+            Assert.Same(siguiente, r.Estado);
+            Assert.Equal(siguiente.Color, estadia.Etiqueta.BackColor);
+
+            ToolStripMenuItem lugares = Campo<ToolStripMenuItem>(f, "cmsCambiarLugar"), lugar = new ToolStripMenuItem("103") { Tag = u103 };
+            lugares.Tag = estadia;
+            lugares.DropDownItems.Add(lugar);
+            Handler(f, "cmsCambiarLugar_Click", lugar);
+            Assert.Same(estadia, en("103").Single());
+            Assert.Empty(en("101"));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void ElLoginConElPinCorrectoHabilitaLosMenusDeSusPermisos()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = null;
+            cUsuario usuario = Usuario(2, "2222", new ctrlPermisos().DevolverLista().Single(p => p.Nombre == "Recepción"));
+            Form f = Ventana();
+            Func<string, bool> habilitado = n => Campo<ToolStripMenuItem>(f, n).Enabled;
+            List<string> mensajes = new List<string>();
+            Action<string> login = pin => ConDialogos(() => Handler(f, "ts_login_Click"), d =>
+            {
+                if (d is frm_seleccion) Pulsar(d, "btn_aceptar");
+                else if (d is frm_clave) { Campo<TextBox>(d, "txt_clave").Text = pin; Pulsar(d, "btn_aceptar"); }
+                else if (d is frm_confirmacion c) { mensajes.Add(c.Argumento); Pulsar(d, "btn_si"); }
+                else return false;
+                return true;
+            });
+
+            login("9999");
+            Assert.Null(cConfiguracion.UsuarioLogueado);
+            Assert.False(habilitado("ts_reservas"));
+
+            login("2222");
+            Assert.Equal(usuario.DNI, cConfiguracion.UsuarioLogueado.DNI);
+            Assert.Equal(usuario.Nombre, Campo<ToolStripMenuItem>(f, "ts_login").Text);
+            Assert.True(habilitado("ts_reservas") && habilitado("ts_clientes") && habilitado("ts_caja"));
+            Assert.False(habilitado("ts_unidades") || habilitado("ts_usuarios") || habilitado("ts_configuracion"));
+            Assert.True(Campo<Panel>(f, "p_reservas").Enabled);
+            Assert.Empty(mensajes);
+
+            Handler(f, "tsm_cerrarSesion_Click");
+            Assert.Null(cConfiguracion.UsuarioLogueado);
+            Assert.False(habilitado("ts_reservas") || Campo<Panel>(f, "p_reservas").Enabled);
+            foreach (Form abierta in Application.OpenForms.Cast<Form>().ToList()) abierta.Close();
+            f.Dispose();
+        }
+
+        [Fact]
+        public void CadaItemDelMenuAbreSuPantallaSinError()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            Unidad("101");
+            cBanco banco = new cBanco("Galicia");
+            banco.Sucursales(new List<cSucursal> { new cSucursal(7) });
+            new ctrlBancos().Guardar(null, banco);
+            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
+            new ctrlPropietarios().Agregar(new cPropietario(20111222, "Dueño", "", "", "", "d@hotel.example", loc));
+            Form f = Ventana();
+            List<string> errores = new List<string>(), sinPantalla = new List<string>();
+            MethodInfo entrar = typeof(ToolStripItem).GetMethod("OnMouseEnter", Todo), abrir = typeof(ToolStripDropDownItem).GetMethod("OnDropDownOpened", Todo);
+            Action<ToolStripMenuItem> recorrer = null;
+            recorrer = item =>
+            {
+                item.Enabled = true;
+                entrar.Invoke(item, new object[] { EventArgs.Empty });
+                abrir.Invoke(item, new object[] { EventArgs.Empty });
+                if (item.DropDownItems.Count > 0 && item.Name != "ts_login")
+                {
+                    foreach (ToolStripMenuItem hijo in item.DropDownItems.OfType<ToolStripMenuItem>().ToList()) recorrer(hijo);
+                    return;
+                }
+                // Login and logout are the login test's; no closed cash desk yet, so Cerradas lists none.
+                if (item.Name == "ts_login" || item.Name == "tsm_cerrarSesion" || item.Name == "tsm_cajasCerradas") return;
+                bool pantalla = false;
+                int antes = Application.OpenForms.Count;
+                try
+                {
+                    ConDialogos(() => item.PerformClick(), d =>
+                    {
+                        pantalla = true;
+                        if (d is frm_confirmacion c && (c.Text == "Mensaje" || c.Text.StartsWith("Error") || c.Text.StartsWith("Mensaje de error")))
+                            errores.Add(item.Text + ": " + c.Argumento);
+                        if (d is frm_eleccionFechas) { Pulsar(d, "btn_guardar"); return true; }
+                        return false;
+                    });
+                    // The statistics open on a thread of their own.
+                    for (int i = 0; i < 60 && Application.OpenForms.Count == antes; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                }
+                catch (Exception ex) { errores.Add(item.Text + ": " + (ex.InnerException ?? ex).Message); }
+                foreach (Form abierta in Application.OpenForms.Cast<Form>().Where(a => a != f).ToList()) { pantalla = true; abierta.Invoke((Action)abierta.Close); }
+                if (!pantalla) sinPantalla.Add(item.Text);
+            };
+            foreach (ToolStripMenuItem item in Campo<MenuStrip>(f, "ms_menu").Items.OfType<ToolStripMenuItem>().ToList()) recorrer(item);
+            Assert.Empty(errores);
+            Assert.Empty(sinPantalla);
+            f.Dispose();
+        }
+    }
+}
