@@ -38,7 +38,6 @@ namespace BookerPlus
             ((System.ComponentModel.ISupportInitialize)(this.bs_subclientes)).BeginInit();
             this.cms_verCosas.SuspendLayout();
             this.SuspendLayout();
-            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

@@ -34,10 +34,6 @@ namespace BookerPlus
             // 
             this.p_interiorIzquierdo.Controls.Add(this.c_comparacion);
             // 
-            // dgrid_objetos
-            // 
-            this.dgrid_objetos.RowTemplate.Height = 30;
-            // 
             // c_comparacion
             // 
             this.c_comparacion.BackColor = System.Drawing.Color.Gray;

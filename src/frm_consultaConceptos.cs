@@ -293,7 +293,6 @@ namespace BookerPlus
             this.p_cajas.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajas)).BeginInit();
             this.SuspendLayout();
-            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

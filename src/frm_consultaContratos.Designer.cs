@@ -64,7 +64,6 @@ namespace BookerPlus
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajas)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
-            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

@@ -23,10 +23,6 @@ namespace BookerPlus
             this.p_buscador.SuspendLayout();
             this.SuspendLayout();
             // 
-            // dgrid_objetos
-            // 
-            this.dgrid_objetos.RowTemplate.Height = 30;
-            // 
             // p_buscador
             // 
             this.p_buscador.Controls.Add(this.lbl_total);

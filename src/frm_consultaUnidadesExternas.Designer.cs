@@ -56,7 +56,6 @@ namespace BookerPlus
             this.p_fechas.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgrid_facturacion)).BeginInit();
             this.SuspendLayout();
-            this.dgrid_objetos.RowTemplate.Height = 30;
             this.dgrid_facturacion.RowTemplate.Height = 30;
             // 
             // p_izquierdo

@@ -21,7 +21,6 @@ namespace BookerPlus
             // 
             // dgrid_objetos
             // 
-            this.dgrid_objetos.RowTemplate.Height = 30;
             this.dgrid_objetos.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgrid_objetos_CellDoubleClick);
             // 
             // lbl_busqueda

@@ -33,7 +33,6 @@ namespace BookerPlus
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajasDesde)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bs_cajasHasta)).BeginInit();
             this.SuspendLayout();
-            this.dgrid_objetos.RowTemplate.Height = 30;
             // 
             // p_izquierdo
             // 

@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CLASES;
+using CONTROLADORA;
+using Xunit;
+
+namespace BookerPlus.Tests
+{
+    public class ReservasFormsTests
+    {
+        static T Campo<T>(object frm, string nombre)
+        {
+            for (Type t = frm.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(frm);
+            }
+            throw new MissingFieldException(nombre);
+        }
+
+        static void Esperar() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
+
+        /// <summary>
+        /// Runs accion answering the dialogs it opens: messages (kept, answered Sí), the stay dialog
+        /// (next free unit, 3000), the deposit dialog (as it is), the payment dialog (1000), a
+        /// selection (the first row).
+        /// </summary>
+        static List<string> ConDialogos(Action accion)
+        {
+            List<string> mensajes = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    if (f is frm_confirmacion c) { mensajes.Add(c.Argumento); Campo<Button>(c, "btn_si").PerformClick(); }
+                    else if (f is frm_incluirEstadiaCompleja ec) { Campo<TextBox>(ec, "txt_importe").Text = "3000"; Campo<Button>(ec, "btn_guardar").PerformClick(); }
+                    else if (f is frm_opeSenia se) Campo<Button>(se, "btn_guardar").PerformClick();
+                    else if (f is frm_opePago p) { Campo<TextBox>(p, "txt_importe").Text = "1000"; Campo<Button>(p, "btn_guardar").PerformClick(); }
+                    else if (f is frm_seleccion sel) Campo<Button>(sel, "btn_aceptar").PerformClick();
+                }
+            };
+            t.Start();
+            try { accion(); } finally { t.Stop(); t.Dispose(); }
+            return mensajes;
+        }
+
+        static cCliente _cliente;
+
+        /// <summary>A fresh database with a logged user, a client and units 101 and 102; the controllers built as the splash does.</summary>
+        static void Preparar()
+        {
+            BaseDePrueba.Crear();
+            ctrlLocalidades loc = new ctrlLocalidades();
+            cLocalidad localidad = loc.ListaParaComboBox(loc.DevolverListaProvincias()[0]).First(l => l.ID() != -1);
+            new ctrlUsuarios().Guardar(null, new cUsuario(1, "Ana", "", "", "", "", localidad, new ctrlPermisos().DevolverLista().First(p => p.Nombre == "Administrador"),
+                Seguridad.Encriptar("1234"), new ctrlInterfaces().Buscar("Defecto"), Seguridad.Encriptar("")));
+            cConfiguracion.UsuarioLogueado = new ctrlUsuarios().Buscar(1);
+            _cliente = new cCliente(30111222, "Juan Pérez", "0221-555", "", "Calle 1", "juan@x.com", localidad, "", DateTime.Today, "");
+            new ctrlClientes().Guardar(null, _cliente);
+            cTipoLugar habitaciones = new ctrlTiposLugares().ListaSoloUnidades()[0];
+            foreach (string n in new[] { "101", "102" })
+                new ctrlUnidades().Guardar(null, new cUnidad(n, "", 1, null, habitaciones, null));
+            new ctrlUnidades(); new ctrlReservas(); new ctrlCajas(); new ctrlOcupaciones();
+        }
+
+        /// <summary>
+        /// A booking entered in frm_paso1reserva as the main window opens it: the client by DNI,
+        /// dates, two units (3000 each) through frm_incluirEstadiaCompleja, a state that asks for a
+        /// deposit and its deposit in frm_paso3operacion (senia null: a state without one). Returns it read again.
+        /// </summary>
+        static cReserva NuevaReserva(DateTime desde, int noches, string senia)
+        {
+            frm_paso1reserva frm = new frm_paso1reserva();
+            frm.Show();
+            Esperar();
+            TextBox dni = Campo<TextBox>(frm, "txt_dni");
+            dni.Select();
+            dni.Text = _cliente.DNI.ToString();
+            Campo<TextBox>(frm, "txt_mail").Select();
+            Assert.Equal(_cliente.Nombre, Campo<TextBox>(frm, "txt_nombre").Text);
+            Campo<DateTimePicker>(frm, "dtp_hasta").Value = desde.AddDays(noches);
+            Campo<DateTimePicker>(frm, "dtp_desde").Value = desde;
+            Campo<DateTimePicker>(frm, "dtp_hasta").Value = desde.AddDays(noches);
+            ToolStripMenuItem unidad = Campo<ToolStripMenuItem>(frm, "cmsUnidad");
+            Assert.Empty(ConDialogos(() => { unidad.PerformClick(); unidad.PerformClick(); }));
+            Assert.Equal("6000", Campo<Label>(frm, "lbl_Total").Text);
+            ComboBox estados = Campo<ComboBox>(frm, "cb_estados");
+            estados.SelectedItem = estados.Items.Cast<cEstado>().First(e => e.Senia == (senia != null));
+            Assert.Empty(ConDialogos(() => Campo<Button>(frm, "txt_patente").PerformClick()));
+            if (senia != null)
+            {
+                frm_paso3operacion paso3 = Application.OpenForms.OfType<frm_paso3operacion>().Single();
+                Esperar();
+                Campo<TextBox>(paso3, "txt_importe").Text = senia;
+                Assert.Empty(ConDialogos(() => Campo<Button>(paso3, "btn_guardar").PerformClick()));
+                Assert.False(paso3.Visible);
+            }
+            Assert.False(frm.Visible);
+            ctrlReservas ctrl = new ctrlReservas();
+            return ctrl.DevolverReservaPorID(ctrl.UltimoID());
+        }
+
+        static frm_reserva Abrir(cReserva reserva)
+        {
+            frm_reserva.AbrirFormulario(reserva);
+            frm_reserva frm = (frm_reserva)CONTROLES.ctrlFormsReservas.Activa().BuscarForm(reserva);
+            Esperar();
+            return frm;
+        }
+
+        /// <summary>The totals column of frm_reserva: stays, extras, sales, paid, remaining.</summary>
+        static string[] Totales(frm_reserva frm) { return Campo<Label>(frm, "lbl_totalEstadias").Text.Split('\n'); }
+
+        [Fact]
+        public void ReservaConSeniaSeGuardaSeReabreYSeniaConfirmadaYPagoBajanElSaldo()
+        {
+            Preparar();
+            cReserva reserva = NuevaReserva(DateTime.Today.AddDays(10), 3, "2000");
+            Assert.Equal(_cliente.DNI, reserva.Cliente.DNI);
+            Assert.Equal(new[] { "101", "102" }, reserva.EstadiasComplejas().Select(e => e.Lugar.Nombre).OrderBy(n => n));
+            Assert.All(reserva.EstadiasComplejas(), e => Assert.Equal(3, (e.Hasta - e.Desde).Days));
+
+            frm_reserva frm = Abrir(reserva);
+            Assert.Equal(2, Campo<DataGridView>(frm, "dgrid_estadias").Rows.Count);
+            cSenia senia = (cSenia)Campo<DataGridView>(frm, "dgrid_pagos").Rows.Cast<DataGridViewRow>().Single().DataBoundItem;
+            Assert.Equal(2000, senia.Importe);
+            Assert.Equal(new[] { "6000", "0", "0", "0", "6000" }, Totales(frm));
+
+            // The pending deposit is confirmed (it counts from then on), then a payment is made.
+            Campo<DataGridView>(frm, "dgrid_pagos").CurrentCell = Campo<DataGridView>(frm, "dgrid_pagos").Rows[0].Cells[1];
+            Assert.Single(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_confirmarSenia").PerformClick()));
+            frm.ActualizarDatos();
+            Assert.Equal(new[] { "6000", "0", "0", "2000", "4000" }, Totales(frm));
+            Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
+            frm.ActualizarDatos();
+            Assert.Equal(2, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
+            Assert.Equal(new[] { "6000", "0", "0", "3000", "3000" }, Totales(frm));
+            Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
+            frm.Close();
+        }
+
+        [Fact]
+        public void FechasQueChocanConOtraReservaDeLaUnidadSeRechazan()
+        {
+            Preparar();
+            DateTime desde = DateTime.Today.AddDays(10);
+            cReserva primera = NuevaReserva(desde, 3, null);
+            NuevaReserva(desde.AddDays(5), 2, null);
+            frm_reserva frm = Abrir(primera);
+            Campo<DateTimePicker>(frm, "dtp_hasta").Value = desde.AddDays(6);
+            List<string> mensajes = ConDialogos(() => Campo<Button>(frm, "btn_guardarFechas").PerformClick());
+            Assert.StartsWith("El lugar 101 está ocupado", mensajes.Last());
+            Assert.Equal(desde.AddDays(3), new ctrlReservas().DevolverReservaPorID(primera.ID()).Hasta);
+            frm.Close();
+        }
+    }
+}
