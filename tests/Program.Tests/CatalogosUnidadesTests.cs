@@ -176,29 +176,75 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
-        public void UnidadEnUsoNoSeEliminaSeDaDeBajaYVuelveConDarDeAlta()
+        public void UnidadExternaGuardaSuDuenioYEnUsoSeDaDeBajaYVuelveConDarDeAlta()
         {
             BaseDePrueba.Crear();
-            cTipoLugar habitaciones = new ctrlTiposLugares().DevolverLista()[0];
-            ctrlUnidades ctrl = new ctrlUnidades();
-            foreach (string n in new[] { "101", "102" })
-                ctrl.Guardar(null, new cUnidad(n, "", 1, null, habitaciones, null));
-            cUnidad usada = ctrl.DevolverListaHotel()[0];
-            cDatos.Ejecutar("INSERT INTO OCUPACIONES (id_ocupacion, id_lugar, desde, hasta, importe) VALUES (1, @l, @d, @d, 0)", "@l", usada.ID(), "@d", DateTime.Today);
+            cTipoLugar deptos = new cTipoLugar("Departamentos", true, true);
+            new ctrlTiposLugares().Agregar(deptos);
+            new ctrlPropietarios().Agregar(new cPropietario(20111222, "Juan Pérez", "", "", "", "", null));
+            new ctrlPropietarios().Agregar(new cPropietario(27333444, "Ana López", "", "", "", "", null));
+            frm_abmUnidadesExternas frm = new frm_abmUnidadesExternas(deptos);
+            frm.Show();
+            ComboBox duenios = Campo<ComboBox>(frm, "cb_propietarios");
+            Action<string, string> llenar = (n, duenio) =>
+            {
+                Texto(frm, "txt_nombre", n); Texto(frm, "txt_direccion", "Mitre " + n);
+                duenios.SelectedItem = duenios.Items.Cast<cPropietario>().First(p => p.Nombre == duenio);
+            };
+            AgregarDos(frm, n => llenar(n, "Ana López"), "Depto A", "Depto B");
+            Elegir(frm, 1);
+            ConDialogos(() => { Click(frm, "btn_modificar"); llenar("Depto B", "Juan Pérez"); Click(frm, "btn_guardar"); });
+            Assert.Equal(new[] { "Depto A Ana López", "Depto B Juan Pérez" },
+                         new ctrlUnidadesExternas().DevolverLista().Select(u => u.Nombre + " " + u.oPropietario().Nombre));
+            Assert.Empty(new ctrlUnidades().DevolverListaHotel());
 
-            Assert.True(ctrl.EstaEnUso(usada));
-            Assert.False(ctrl.EstaEnUso(ctrl.DevolverListaHotel()[1]));
-            Assert.Throws<Exception>(() => ctrl.Eliminar(usada));
-            Assert.True(ctrl.Eliminar(ctrl.DevolverListaHotel()[1]).Eliminar);
-            Assert.Equal(new[] { "101" }, new ctrlUnidades().DevolverLista().Select(u => u.Nombre));
+            // Eliminar says false for a unit in use: the form offers to deactivate it; Ver Bajas restores it.
+            cDatos.Ejecutar("INSERT INTO OCUPACIONES (id_ocupacion, id_lugar, desde, hasta, importe) VALUES (1, @l, @d, @d, 0)",
+                            "@l", new ctrlUnidadesExternas().DevolverLista()[0].ID(), "@d", DateTime.Today);
+            Elegir(frm, 0);
+            Assert.Contains("de baja", ConDialogos(() => Click(frm, "btn_eliminar")).Single());
+            Assert.Single(new ctrlUnidadesExternas().DevolverListaBajas());
+            ConDialogos(() => Click(frm, "btn_verBajas"));
+            Assert.Equal(2, new ctrlUnidadesExternas().DevolverLista().Count);
+            Assert.Equal(2, Campo<DataGridView>(frm, "dgrid_objetos").Rows.Count);
+            frm.Close();
+        }
 
-            ctrl.DarBaja(usada);
-            Assert.Empty(ctrl.DevolverListaHotel());
-            List<object> altas = null;
-            ConDialogos(() => { frm_deBajas b = new frm_deBajas(ctrl.DevolverListaBajas(), "unidades"); b.ShowDialog(); altas = b.ListaParaAltas; });
-            Assert.True(ctrl.DarDeAlta((cUnidad)altas.Single()).Agregar);
-            Assert.Equal(new[] { "101" }, ctrl.DevolverListaHotel().Select(u => u.Nombre));
-            Assert.Empty(ctrl.DevolverListaBajas());
+        [Fact]
+        public void UnidadesSeAgreganConSugerenciaYLaEnUsoSeDaDeBajaYVuelve()
+        {
+            BaseDePrueba.Crear();
+            cTipoLugar cocheras = new cTipoLugar("Cocheras", false, false);
+            new ctrlTiposLugares().Agregar(cocheras);
+            new ctrlAdicionales().Guardar(null, new cAdicional("Cochera 1", cocheras));
+            frm_abmUnidades frm = new frm_abmUnidades(new ctrlTiposLugares().ListaSoloUnidades()[0]);
+            frm.Show();
+            AgregarDos(frm, n => Texto(frm, "txt_nombre", n), "102", "101");
+            Elegir(frm, 0);
+            ConDialogos(() =>
+            {
+                Click(frm, "btn_modificar");
+                Texto(frm, "txt_descripcion", "Vista al mar");
+                frm.GetType().GetMethod("cmsNueva_MouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+                Campo<ToolStripMenuItem>(frm, "cmsNueva").DropDownItems[0].PerformClick();
+                Click(frm, "btn_guardar");
+            }, f => { Campo<DataGridView>(f, "dgrid_objetos").CurrentCell = Campo<DataGridView>(f, "dgrid_objetos").Rows[0].Cells[0]; Click(f, "btn_aceptar"); });
+            cUnidad u101 = new ctrlUnidades().DevolverListaHotel()[0];
+            Assert.Equal("Vista al mar Cochera 1", u101.Descripcion + " " + u101.Adicionales().Single().Nombre);
+            Assert.Equal(new[] { "Ingrese el nombre de la unidad." }, ConDialogos(() => { Click(frm, "btn_agregar"); Click(frm, "btn_guardar"); }));
+            Click(frm, "btn_cancelar");
+
+            cDatos.Ejecutar("INSERT INTO OCUPACIONES (id_ocupacion, id_lugar, desde, hasta, importe) VALUES (1, @l, @d, @d, 0)", "@l", u101.ID(), "@d", DateTime.Today);
+            Assert.True(new ctrlUnidades().EstaEnUso(u101));
+            Assert.False(new ctrlUnidades().EstaEnUso(new ctrlUnidades().DevolverListaHotel()[1]));
+            Assert.Throws<Exception>(() => new ctrlUnidades().Eliminar(u101));
+            Elegir(frm, 0);
+            Assert.Contains("de baja", ConDialogos(() => Click(frm, "btn_eliminar")).Single());
+            Assert.Single(new ctrlUnidades().DevolverListaBajas());
+            ConDialogos(() => Click(frm, "btn_verBajas"));
+            Assert.Equal(2, Grilla(frm).Count);
+            Assert.Empty(new ctrlUnidades().DevolverListaBajas());
+            frm.Close();
         }
     }
 }
