@@ -128,6 +128,7 @@ namespace BookerPlus
             this.dgrid_objetos.AllowUserToResizeRows = false;
             this.dgrid_objetos.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgrid_objetos.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.dgrid_objetos.RowTemplate.Height = 30;
             this.dgrid_objetos.BackgroundColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.dgrid_objetos.BorderStyle = System.Windows.Forms.BorderStyle.None;
             headerCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

@@ -54,22 +54,28 @@ namespace BookerPlus.Tests
         {
             BaseDePrueba.Crear();
             cUsuario ana = Usuario(1, "Ana"), beto = Usuario(2, "Beto"), ciro = Usuario(3, "Ciro");
-            // As frm_notas does: Ana writes the note in frm_abmNotas, Beto answers it and marks it resolved.
             cConfiguracion.UsuarioLogueado = ana;
-            frm_abmNotas abm = new frm_abmNotas(false);
-            abm.Show();
-            ComboBox cb = Campo<ComboBox>(abm, "cb_receptores");
-            cb.SelectedItem = cb.Items.Cast<cUsuario>().First(u => u.Nombre == "Beto");
-            Campo<TextBox>(abm, "txt_nota").Text = "Falta toalla en 101";
-            Click(abm, "btn_guardar");
-            ctrlNotas ctrl = new ctrlNotas();
-            ctrlRegistros.AgregarRegistro(ctrl.Agregar(abm.Nota));
+            frm_notas deAna = new frm_notas(false);
+            deAna.Show();
+            ConDialogos(() => Click(deAna, "btn_agregar"), f =>
+            {
+                ComboBox cb = Campo<ComboBox>(f, "cb_receptores");
+                cb.SelectedItem = cb.Items.Cast<cUsuario>().First(u => u.Nombre == "Beto");
+                Campo<TextBox>(f, "txt_nota").Text = "Falta toalla en 101";
+                Click(f, "btn_guardar");
+            });
+            deAna.Close();
 
             cConfiguracion.UsuarioLogueado = beto;
-            cNota recibida = ctrl.DevolverLista(false, beto).Single();
-            Assert.Equal(new[] { "Ana", "Beto", "Falta toalla en 101" }, new[] { recibida.De, recibida.Para, recibida.Nota });
-            ctrlRegistros.AgregarRegistro(ctrl.ModificarRespuesta(recibida, "Repuesta"));
-            ctrlRegistros.AgregarRegistro(ctrl.PendienteResuelto(recibida));
+            frm_notas deBeto = new frm_notas(false);
+            deBeto.Show();
+            DataGridView g = Campo<DataGridView>(deBeto, "dgrid_objetos");
+            Assert.Equal(new[] { "Ana", "Beto", "Falta toalla en 101" }, new[] { 0, 1, 3 }.Select(i => Convert.ToString(g.Rows[0].Cells[i].Value)));
+            Elegir(g, 0);
+            Campo<ContextMenuStrip>(deBeto, "cms_opciones").Show();
+            ConDialogos(() => Campo<ToolStripMenuItem>(deBeto, "tsm_respuesta").PerformClick(), f => { Campo<TextBox>(f, "txt_texto").Text = "Repuesta"; Click(f, "btn_guardar"); });
+            Campo<ToolStripMenuItem>(deBeto, "tsm_resuelto").PerformClick();
+            deBeto.Close();
 
             cNota nota = new ctrlNotas().DevolverLista(false, ana).Single();
             Assert.Equal(new object[] { "Repuesta", true }, new object[] { nota.Respuesta, nota.Resuelto });
