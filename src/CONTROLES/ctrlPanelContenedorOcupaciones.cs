@@ -12,7 +12,7 @@ namespace CONTROLES
     /// The body of the booking grid: a row (PanelLugar) for each place the grid's state shows, sorted by
     /// name, and a PanelOcupacion for each occupation in memory, laid on its place's row from the middle of
     /// its first day to the middle of its last. Activa() is the one of the main window (one that draws
-    /// nowhere while there is none, so forms may call it anyway).
+    /// nowhere while there is none or it was closed, so forms may call it anyway).
     /// </summary>
     public class ctrlPanelContenedorOcupaciones
     {
@@ -27,6 +27,7 @@ namespace CONTROLES
         private readonly Dictionary<cOcupacion, PanelOcupacion> _paneles = new Dictionary<cOcupacion, PanelOcupacion>();
         private int _anchoNombres = 135;
         private Image _fondo;
+        private DateTime _fondoDesde;
         #endregion
 
         public ctrlPanelContenedorOcupaciones(Panel contenedor, EventHandler dobleClick, EventHandler click, ContextMenuStrip cmsOcupacion,
@@ -39,7 +40,9 @@ namespace CONTROLES
 
         public static ctrlPanelContenedorOcupaciones Activa()
         {
-            return _activa ?? (_activa = new ctrlPanelContenedorOcupaciones(new Panel(), null, null, null, new cEstadoGrillaOcupaciones(DateTime.Today), new ToolTip(), null));
+            if (_activa == null || _activa._contenedor.IsDisposed)
+                _activa = new ctrlPanelContenedorOcupaciones(new Panel(), null, null, null, new cEstadoGrillaOcupaciones(DateTime.Today), new ToolTip(), null);
+            return _activa;
         }
 
         private int Alto { get { return cConfiguracion.AlturaFilas; } }
@@ -138,6 +141,7 @@ namespace CONTROLES
                 }
             }
             _fondo = bmp;
+            _fondoDesde = _estado.Desde;
             foreach (PanelLugar f in _filas) f.BackgroundImage = bmp;
             UbicarFilas();
             foreach (PanelOcupacion p in _paneles.Values) Ubicar(p);
@@ -160,13 +164,14 @@ namespace CONTROLES
 
         /// <summary>
         /// Brings the grid up to the occupations in memory (new ones drawn, gone ones removed) and lays every
-        /// one again for the days, the places and the cancelled/closed views of the state.
+        /// one again for the days (the background too), the places and the cancelled/closed views of the state.
         /// </summary>
         public void CambiarOcupaciones()
         {
             List<cOcupacion> memoria = new ctrlOcupaciones().DevolverLista();
             foreach (cOcupacion o in _paneles.Keys.Except(memoria).ToList()) EliminarOcupacion(o);
             PintarNuevasOcupaciones(memoria);
+            if (_fondo != null && (_fondoDesde != _estado.Desde || _fondo.Width != Ancho)) PonerImgDeFondo(_anchoNombres);
             UbicarFilas();
             foreach (PanelOcupacion p in _paneles.Values) Ubicar(p);
         }

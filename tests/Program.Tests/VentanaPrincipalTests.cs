@@ -27,8 +27,8 @@ namespace BookerPlus.Tests
             ctrlConfiguracion conf = new ctrlConfiguracion();
             ctrlReservas reservas = new ctrlReservas();
             ctrlCajas cajas = new ctrlCajas();
-            Type tipo = typeof(ctrlReservas).Assembly.GetType("BookerPlus.Frm_index", true);
-            Form f = (Form)Activator.CreateInstance(tipo, conf, new ctrlUnidades(), reservas, cajas, new ctrlOcupaciones());
+            Frm_index f = new Frm_index(conf, new ctrlUnidades(), reservas, cajas, new ctrlOcupaciones());
+            Type tipo = typeof(Frm_index);
             Llamar(f, "CargarLeyendas");
             cEstadoGrillaOcupaciones estado = new cEstadoGrillaOcupaciones(DateTime.Today);
             tipo.GetField("_estadoGrilla", Todo).SetValue(f, estado);
@@ -67,14 +67,18 @@ namespace BookerPlus.Tests
             return u;
         }
 
-        /// <summary>Runs accion answering its modal dialogs with responder (closing them when it does not).</summary>
+        /// <summary>
+        /// Runs accion answering its modal dialogs with responder (closing them when it does not), each
+        /// answered once a showing, after the timer's tick (an answer may open another dialog).
+        /// </summary>
         static void ConDialogos(Action accion, Func<Form, bool> responder)
         {
             Timer t = new Timer { Interval = 50 };
+            HashSet<Form> atendidos = new HashSet<Form>();
             t.Tick += (s, e) =>
             {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && d.Visible).ToList())
-                    if (!responder(d)) d.Close();
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && d.Visible && atendidos.Add(d)).ToList())
+                    d.BeginInvoke((Action)(() => { if (!responder(d)) d.Close(); atendidos.Remove(d); }));
             };
             t.Start();
             try { accion(); } finally { t.Stop(); t.Dispose(); }
@@ -215,7 +219,7 @@ namespace BookerPlus.Tests
                         return false;
                     });
                     // The statistics open on a thread of their own.
-                    for (int i = 0; i < 60 && Application.OpenForms.Count == antes; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                    for (int i = 0; i < 60 && !pantalla && Application.OpenForms.Count == antes; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
                 }
                 catch (Exception ex) { errores.Add(item.Text + ": " + (ex.InnerException ?? ex).Message); }
                 foreach (Form abierta in Application.OpenForms.Cast<Form>().Where(a => a != f).ToList()) { pantalla = true; abierta.Invoke((Action)abierta.Close); }
