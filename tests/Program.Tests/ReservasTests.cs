@@ -146,5 +146,26 @@ namespace BookerPlus.Tests
             Assert.Equal(Dia.AddDays(4), enB.EstadiasComplejas().Single().Hasta);
             Assert.Same(enB.Estadias()[0], new ctrlOcupaciones().BuscarEnMemoria(enA.Estadias()[0].ID()));
         }
+
+        [Fact]
+        public void ElRefrescoDeLaVentanaPrincipalAplicaElCambioDeOtroPuesto()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UltimoRegistro = DateTime.Today;
+            cConeccionBD puestoA = cDatos.Coneccion, puestoB = OtroPuesto();
+            cReserva enA = Reservar(1, Dia, 2, Unidad("101"));
+            cEstado confirmada = new ctrlEstados().DevolverEstadosCorrespondientes(enA.Estado).First(e => e.Senia);
+
+            cDatos.Coneccion = puestoB;
+            cReserva enB = new ctrlReservas().DevolverReservaPorID(enA.ID());
+            cDatos.Coneccion = puestoA;
+            ctrlRegistros.AgregarRegistro(new ctrlReservas().ModificarEstado(enA, confirmada));
+
+            // Workstation B refreshes as btn_actualizar does.
+            cDatos.Coneccion = puestoB;
+            typeof(ctrlReservas).Assembly.GetType("BookerPlus.MetodoDeActualizacion").GetMethod("Actualizar").Invoke(null, new object[] { null });
+            Assert.Equal(confirmada.ID(), enB.Estado.ID());
+            Assert.False(ctrlRegistros.FaltaActualizar());
+        }
     }
 }
