@@ -83,7 +83,8 @@ VALUES (1, 1, 'La Plata'),
 -- bancarias: the usual kinds of account.
 INSERT INTO TIPOS_CUENTAS (id_tipo_cuenta, nombre) VALUES (1, 'Caja de ahorro'), (2, 'Cuenta corriente');
 INSERT INTO ORIGENES (id_origen, descripcion, comision) VALUES (1, 'Directo', 0);
--- lugares y servicios: the first place type (the tutorial's units go under it) and the changes the cleaning forecast counts
+-- lugares y servicios: the first place type (the tutorial's units go under it), the type of the letting
+-- business's units (no screen creates one) and the changes the cleaning forecast counts
 -- (a service's duty counts as the change named as its task).
-INSERT INTO TIPOS_LUGARES (id_tipo_lugar, descripcion, unidad, unidad_externa) VALUES (1, 'Habitaciones', 1, 0);
+INSERT INTO TIPOS_LUGARES (id_tipo_lugar, descripcion, unidad, unidad_externa) VALUES (1, 'Habitaciones', 1, 0), (2, 'Unidades externas', 1, 1);
 INSERT INTO TIPOS_CAMBIOS (id_tipo_cambio, descripcion) VALUES (1, 'Cambio de sábanas'), (2, 'Cambio de toallas');

@@ -172,7 +172,7 @@ namespace BookerPlus.Tests
             }
             Assert.Equal(new[] { "C" }, new ctrlPaquetes().DevolverLista().Select(p => p.Nombre));
             Assert.Equal(new[] { "C" }, new ctrlAdicionales().SugerenciasDisponibles(cocheras, new List<cAdicional>()).Select(a => a.Nombre));
-            Assert.Equal(new[] { "Habitaciones" }, new ctrlTiposLugares().ListaSoloUnidades().Select(t => t.Descripcion));
+            Assert.Equal(new[] { "Habitaciones", "Unidades externas" }, new ctrlTiposLugares().ListaSoloUnidades().Select(t => t.Descripcion));
         }
 
         [Fact]
