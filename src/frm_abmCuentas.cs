@@ -64,6 +64,8 @@ namespace BookerPlus
 
         private void ActualizarBanco(List<cBanco> _lista)
         {
+            // Unbound first: rebinding inside the combo's own handler would show the old item again.
+            cb_bancos.DataSource = null;
             bs_bancos.ResetBindings(false);
             bs_bancos.DataSource = _lista;
             cb_bancos.DataSource = bs_bancos;

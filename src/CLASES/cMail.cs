@@ -108,6 +108,7 @@ namespace CLASES
         {
             if (reserva.Cliente == null || reserva.Cliente.Mail() == "")
                 throw new Exception("El cliente de la reserva no tiene mail cargado.");
+            if (leyenda == null) throw new Exception("No hay leyenda para el estado de la reserva.");
             StringBuilder cuerpo = new StringBuilder();
             string archivo = "";
             byte[] tarjeta = null;
