@@ -30,10 +30,6 @@ namespace BookerPlus
             this.btn_agregar.Click += new System.EventHandler(this.btn_agregar_Click);
             this.btn_guardar.Click += new System.EventHandler(this.btn_guardar_Click);
             // 
-            // dgrid_objetos
-            // 
-            this.dgrid_objetos.RowTemplate.Height = 30;
-            // 
             // p_interiorDerecho
             // 
             this.p_interiorDerecho.Controls.Add(this.txt_nombre);

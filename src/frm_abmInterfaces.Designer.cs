@@ -59,10 +59,6 @@ namespace BookerPlus
             // 
             this.txt_buscar.TextChanged += new System.EventHandler(this.txt_busqueda_TextChanged);
             // 
-            // dgrid_objetos
-            // 
-            this.dgrid_objetos.RowTemplate.Height = 30;
-            // 
             // p_interiorDerecho
             // 
             this.p_interiorDerecho.Controls.Add(this.lbl_nombre);

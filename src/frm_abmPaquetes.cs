@@ -33,7 +33,6 @@ namespace BookerPlus
         #region Metodos
         private void ActualizarGrilla(List<cPaquete> lista)
         {
-            dgrid_objetos.CurrentCell = null; // Mono throws when the current row is beyond a shorter list
             bs_objetos.ResetBindings(false);
             bs_objetos.DataSource = lista;
             dgrid_objetos.DataSource = bs_objetos;

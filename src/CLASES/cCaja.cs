@@ -45,7 +45,7 @@ namespace CLASES
         /// </summary>
         public List<cOperacion> OperacionesConcretadas(bool soloAlteranCaja = false)
         {
-            return _operaciones.Where(o => !(o is cSenia && ((cSenia)o).Pendiente) && (!soloAlteranCaja || o.FormaPago.Caja())).ToList();
+            return _operaciones.Where(o => o.Concretada() && (!soloAlteranCaja || o.FormaPago.Caja())).ToList();
         }
 
         /// <summary>The day's operations that counted in the cash (the daily cash report).</summary>

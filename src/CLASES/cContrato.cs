@@ -35,7 +35,7 @@ namespace CLASES
         public void Alterar(cOperacion ope)
         {
             if (ope.FormaPago != null && ope.FormaPago.AlteraLimite)
-                Disponible -= ope.EsIngreso() ? ope.Importe : -ope.Importe;
+                Disponible -= ope.ImporteConSigno();
         }
 
         /// <summary>The account: the operation forms select the contract by its account's text.</summary>

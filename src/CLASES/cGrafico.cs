@@ -13,25 +13,19 @@ namespace CLASES
     public class cGrafico
     {
         #region Propiedades
-        private readonly string _titulo;
-        private bool _porDia;
         // Series name -> its values, each a cPunto holding its date as Indicador.
         private readonly Dictionary<string, List<cPunto>> _series = new Dictionary<string, List<cPunto>>();
 
-        public string Titulo { get { return _titulo; } }
+        public string Titulo { get; }
 
         /// <summary>True: one point a day; false: one point a month. Read when drawing, so it may change after the data.</summary>
-        public bool PorDia
-        {
-            get { return _porDia; }
-            set { _porDia = value; }
-        }
+        public bool PorDia { get; set; }
         #endregion
 
         public cGrafico(string titulo, bool porDia)
         {
-            _titulo = titulo;
-            _porDia = porDia;
+            Titulo = titulo;
+            PorDia = porDia;
         }
 
         #region Métodos
@@ -56,24 +50,24 @@ namespace CLASES
         {
             grafico.Series.Clear();
             if (grafico.Titles.Count == 0) grafico.Titles.Add(new Title());
-            grafico.Titles[0].Text = _titulo;
+            grafico.Titles[0].Text = Titulo;
             if (tipo == 0)
             {
-                Series torta = grafico.Series.Add(_titulo);
+                Series torta = grafico.Series.Add(Titulo);
                 torta.ChartType = SeriesChartType.Pie;
                 foreach (KeyValuePair<string, List<cPunto>> serie in _series)
                     torta.Points.Add((double)serie.Value.Sum(p => p.Cantidad)).Label = serie.Key;
                 return;
             }
             SeriesChartType[] tipos = { SeriesChartType.Pie, SeriesChartType.Column, SeriesChartType.StackedColumn, SeriesChartType.Bar, SeriesChartType.Line };
-            List<DateTime> fechas = _series.Values.SelectMany(l => l).Select(p => (DateTime)p.Fecha(_porDia)).Distinct().OrderBy(f => f).ToList();
+            List<DateTime> fechas = _series.Values.SelectMany(l => l).Select(p => (DateTime)p.Fecha(PorDia)).Distinct().OrderBy(f => f).ToList();
             foreach (KeyValuePair<string, List<cPunto>> serie in _series)
             {
                 Series s = grafico.Series.Add(serie.Key);
                 s.ChartType = tipos[tipo];
                 foreach (DateTime fecha in fechas)
-                    s.Points.Add((double)serie.Value.Where(p => (DateTime)p.Fecha(_porDia) == fecha).Sum(p => p.Cantidad))
-                        .AxisLabel = fecha.ToString(_porDia ? "dd/MM/yyyy" : "MM/yyyy");
+                    s.Points.Add((double)serie.Value.Where(p => (DateTime)p.Fecha(PorDia) == fecha).Sum(p => p.Cantidad))
+                        .AxisLabel = fecha.ToString(PorDia ? "dd/MM/yyyy" : "MM/yyyy");
             }
         }
         #endregion

@@ -45,6 +45,8 @@ namespace CLASES
         public bool EsIngreso() { return _esIngreso; }
         /// <summary>The amount with its sign: positive for an income, negative for an expense.</summary>
         public decimal ImporteConSigno() { return _esIngreso ? Importe : -Importe; }
+        /// <summary>It moved money: every operation but a pending deposit (cSenia).</summary>
+        public virtual bool Concretada() { return true; }
         public cContrato oContrato() { return _contrato; }
         public void oContrato(cContrato contrato) { _contrato = contrato; }
         public cCaja Caja() { return _caja; }

@@ -75,7 +75,7 @@ namespace CLASES
         /// </summary>
         public decimal TotalPagos()
         {
-            return _pagos.Where(p => !(p is cSenia && ((cSenia)p).Pendiente)).Sum(p => p.EsIngreso() ? p.Importe : -p.Importe);
+            return _pagos.Where(p => p.Concretada()).Sum(p => p.ImporteConSigno());
         }
         /// <summary>What is left to pay: stays and sales less what was paid.</summary>
         public decimal TotalRestante() { return TotalEstadia() + TotalVentas() - TotalPagos(); }

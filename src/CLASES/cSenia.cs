@@ -18,5 +18,6 @@ namespace CLASES
         public bool Pendiente { get; set; }
         /// <summary>The day the deposit falls due.</summary>
         public DateTime Vencimiento { get; set; }
+        public override bool Concretada() { return !Pendiente; }
     }
 }

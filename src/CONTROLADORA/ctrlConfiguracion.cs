@@ -1,8 +1,9 @@
 using CLASES;
 using System;
+using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.IO;
+using System.Linq;
 
 namespace CONTROLADORA
 {
@@ -39,15 +40,17 @@ namespace CONTROLADORA
             cConfiguracion.Puerto = Convert.ToInt32(c["puerto"]);
             cConfiguracion.SSL = Convert.ToBoolean(c["ssl"]);
             cConfiguracion.EnviarEmail = Convert.ToBoolean(c["enviar_email"]);
-            cConfiguracion.EstadoConfirmada = Estado(c["id_estado_confirmada"]);
-            cConfiguracion.EstadoPendiente = Estado(c["id_estado_pendiente"]);
-            cConfiguracion.EstadoVencido = Estado(c["id_estado_vencido"]);
-            cConfiguracion.SubconceptoPago = Subconcepto(c["id_subconcepto_pago"]);
-            cConfiguracion.SubconpetoSenia = Subconcepto(c["id_subconcepto_senia"]);
-            cConfiguracion.SubconceptoVenta = Subconcepto(c["id_subconcepto_venta"]);
-            cConfiguracion.SubconceptoACuenta = Subconcepto(c["id_subconcepto_a_cuenta"]);
-            cConfiguracion.CuentaPredefinidaPropia = Cuenta(c["id_cuenta_propia"]);
-            cConfiguracion.ContraAsiento = FormaDePago(c["id_forma_pago_ca"]);
+            List<cEstado> estados = new ctrlEstados().DevolverLista();
+            cConfiguracion.EstadoConfirmada = De(estados, e => e.ID(), c["id_estado_confirmada"]);
+            cConfiguracion.EstadoPendiente = De(estados, e => e.ID(), c["id_estado_pendiente"]);
+            cConfiguracion.EstadoVencido = De(estados, e => e.ID(), c["id_estado_vencido"]);
+            List<cSubconcepto> subs = new ctrlConceptos().DevolverLista().SelectMany(x => x.Subconceptos()).ToList();
+            cConfiguracion.SubconceptoPago = De(subs, s => s.ID(), c["id_subconcepto_pago"]);
+            cConfiguracion.SubconpetoSenia = De(subs, s => s.ID(), c["id_subconcepto_senia"]);
+            cConfiguracion.SubconceptoVenta = De(subs, s => s.ID(), c["id_subconcepto_venta"]);
+            cConfiguracion.SubconceptoACuenta = De(subs, s => s.ID(), c["id_subconcepto_a_cuenta"]);
+            cConfiguracion.CuentaPredefinidaPropia = De(ctrlCuentas.Todas(), x => x.ID(), c["id_cuenta_propia"]);
+            cConfiguracion.ContraAsiento = De(new ctrlFormasDePagos().DevolverLista(), f => f.ID(), c["id_forma_pago_ca"]);
             cConfiguracion.IncluirAdicionales = Convert.ToBoolean(c["incluir_adicionales"]);
             cConfiguracion.LimpiezaAutomatizada = Convert.ToBoolean(c["limpieza_automatizada"]);
             cConfiguracion.CondicionesUnidades = Convert.ToBoolean(c["condiciones_unidades"]);
@@ -67,60 +70,10 @@ namespace CONTROLADORA
             };
         }
 
-        /// <summary>The row of the table with that id, or null when the id is null or gone.</summary>
-        private static DataRow Fila(string tabla, string columna, object id)
+        /// <summary>The item of the controller's list with the row's id; null when the id is null or gone.</summary>
+        private static T De<T>(IEnumerable<T> lista, Func<T, int> id, object valor) where T : class
         {
-            if (id is DBNull) return null;
-            DataTable t = cDatos.Consultar("SELECT * FROM " + tabla + " WHERE " + columna + " = @id", "@id", id);
-            return t.Rows.Count == 0 ? null : t.Rows[0];
-        }
-
-        private static cEstado Estado(object id)
-        {
-            DataRow r = Fila("ESTADOS", "id_estado", id);
-            if (r == null) return null;
-            cEstado e = new cEstado(Convert.ToString(r["nombre"]), new cColor(Color.FromArgb(Convert.ToInt32(r["color"]))),
-                Convert.ToBoolean(r["inicial"]), Convert.ToBoolean(r["cancelada"]), Convert.ToBoolean(r["senia"]));
-            e.ID(Convert.ToInt32(id));
-            return e;
-        }
-
-        private static cSubconcepto Subconcepto(object id)
-        {
-            DataRow r = Fila("SUBCONCEPTOS", "id_subconcepto", id);
-            if (r == null) return null;
-            cSubconcepto s = new cSubconcepto(Convert.ToString(r["descripcion"]), Convert.ToBoolean(r["ca"]), null);
-            s.ID(Convert.ToInt32(id));
-            DataRow rc = Fila("CONCEPTOS", "id_concepto", r["id_concepto"]);
-            if (rc != null)
-            {
-                cConcepto concepto = new cConcepto(Convert.ToString(rc["descripcion"]), Convert.ToBoolean(rc["ingreso"]), Convert.ToBoolean(rc["egreso"]));
-                concepto.ID(Convert.ToInt32(rc["id_concepto"]));
-                s.oConcepto(concepto);
-            }
-            return s;
-        }
-
-        /// <summary>The account as its own row holds it (bank, branch, type and owner are ctrlCuentas').</summary>
-        private static cCuenta Cuenta(object id)
-        {
-            DataRow r = Fila("CUENTAS", "id_cuenta", id);
-            if (r == null) return null;
-            cCuenta cuenta = new cCuenta(Convert.ToString(r["titular"]), Convert.ToString(r["cuit_cuil"]), Convert.ToString(r["cbu"]),
-                Convert.ToString(r["nro_cuenta"]), Convert.ToBoolean(r["propia"]), null, null, null, null, Convert.ToBoolean(r["es_cuit"]));
-            cuenta.ID(Convert.ToInt32(id));
-            return cuenta;
-        }
-
-        private static cFormaDePago FormaDePago(object id)
-        {
-            DataRow r = Fila("FORMAS_PAGO", "id_forma_pago", id);
-            if (r == null) return null;
-            cFormaDePago f = new cFormaDePago(Convert.ToString(r["nombre"]), Convert.ToBoolean(r["caja"]), Convert.ToBoolean(r["ver_cuentas"]),
-                Convert.ToBoolean(r["solo_cuentas_propias"]), Convert.ToBoolean(r["altera_limite"]), Convert.ToBoolean(r["acarrear"]),
-                Convert.ToBoolean(r["cotizar"]), Convert.ToBoolean(r["relevante"]), Convert.ToBoolean(r["enviar_datos"]));
-            f.ID(Convert.ToInt32(id));
-            return f;
+            return valor is DBNull ? null : lista.FirstOrDefault(x => id(x) == Convert.ToInt32(valor));
         }
         #endregion
 

@@ -10,7 +10,7 @@ namespace CONTROLADORA
     public class ctrlInterfaces
     {
         #region Lectura
-        internal static cInterfaz Interfaz(DataRow r)
+        private static cInterfaz Interfaz(DataRow r)
         {
             Func<string, cColor> c = col => new cColor(Color.FromArgb(Convert.ToInt32(r[col])));
             cInterfaz i = new cInterfaz(Convert.ToString(r["nombre"]), c("fondo"), c("grilla"), c("btn_normal"), c("btn_hover"), c("btn_down"));

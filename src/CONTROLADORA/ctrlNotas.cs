@@ -15,9 +15,8 @@ namespace CONTROLADORA
         /// <summary>The maintenance notes, or the notes the user sent or received; pending first, newest first.</summary>
         public List<cNota> DevolverLista(bool mantenimiento, cUsuario usuario)
         {
-            ctrlUsuarios usuarios = new ctrlUsuarios();
-            Dictionary<int, cUsuario> vistos = new Dictionary<int, cUsuario>();
-            Func<object, cUsuario> u = dni => { int d = Convert.ToInt32(dni); if (!vistos.ContainsKey(d)) vistos[d] = usuarios.Buscar(d); return vistos[d]; };
+            Dictionary<int, cUsuario> usuarios = ctrlUsuarios.PorDNI();
+            Func<object, cUsuario> u = dni => { cUsuario x; usuarios.TryGetValue(Convert.ToInt32(dni), out x); return x; };
             int yo = usuario == null ? 0 : usuario.DNI;
             List<cNota> lista = new List<cNota>();
             foreach (DataRow r in cDatos.Consultar("SELECT * FROM NOTAS WHERE mantenimiento = @m AND (@m = 1 OR dni_emisor = @u OR dni_receptor = @u) " +

@@ -11,15 +11,6 @@ namespace CONTROLADORA
         private static readonly string[] Areas = { "unidades", "estadisticas", "usuarios", "cuentas", "ocupaciones", "bar", "ventas", "operaciones", "reservas", "cajas", "configuracion", "verificador" };
 
         #region Lectura
-        internal static cPermiso Permiso(DataRow r)
-        {
-            Func<string, bool> b = c => Convert.ToBoolean(r[c]);
-            cPermiso p = new cPermiso(Convert.ToString(r["nombre"]), b("unidades"), b("estadisticas"), b("usuarios"), b("cuentas"), b("ocupaciones"), b("bar"),
-                                      b("ventas"), b("operaciones"), b("reservas"), b("cajas"), b("configuracion"), b("verificador"));
-            p.ID(Convert.ToInt32(r["id_permiso"]));
-            return p;
-        }
-
         public List<cPermiso> DevolverLista()
         {
             return DevolverLista("");
@@ -30,7 +21,13 @@ namespace CONTROLADORA
         {
             List<cPermiso> lista = new List<cPermiso>();
             foreach (DataRow r in cDatos.Consultar("SELECT * FROM PERMISOS WHERE nombre LIKE @n ORDER BY nombre", "@n", "%" + nombre + "%").Rows)
-                lista.Add(Permiso(r));
+            {
+                Func<string, bool> b = c => Convert.ToBoolean(r[c]);
+                cPermiso p = new cPermiso(Convert.ToString(r["nombre"]), b("unidades"), b("estadisticas"), b("usuarios"), b("cuentas"), b("ocupaciones"), b("bar"),
+                                          b("ventas"), b("operaciones"), b("reservas"), b("cajas"), b("configuracion"), b("verificador"));
+                p.ID(Convert.ToInt32(r["id_permiso"]));
+                lista.Add(p);
+            }
             return lista;
         }
 

@@ -40,7 +40,7 @@ namespace CONTROLADORA
             List<cOrigen> origenes = new ctrlOrigenes().DevolverLista();
             List<cPaquete> paquetes = new ctrlPaquetes().DevolverLista();
             Dictionary<int, cCliente> clientes = new Dictionary<int, cCliente>();
-            Dictionary<int, cUsuario> usuarios = new Dictionary<int, cUsuario>();
+            Dictionary<int, cUsuario> usuarios = ctrlUsuarios.PorDNI();
             Dictionary<int, cEstadia> viejas = new Dictionary<int, cEstadia>();
             List<cReserva> lista = new List<cReserva>();
             foreach (DataRow r in cDatos.Consultar("SELECT R.* FROM RESERVAS R WHERE R.alta = 1 AND (" + condicion + ") ORDER BY R.desde, R.id_reserva", parametros).Rows)
@@ -59,9 +59,9 @@ namespace CONTROLADORA
                 if (!clientes.ContainsKey(dni)) clientes[dni] = new ctrlClientes().Buscar(dni);
                 res.Cliente = clientes[dni];
                 dni = r["dni_usuario"] is DBNull ? 0 : Convert.ToInt32(r["dni_usuario"]);
-                if (!usuarios.ContainsKey(dni))
-                    usuarios[dni] = cConfiguracion.UsuarioLogueado != null && cConfiguracion.UsuarioLogueado.DNI == dni ? cConfiguracion.UsuarioLogueado : new ctrlUsuarios().Buscar(dni);
-                res.Usuario = usuarios[dni];
+                cUsuario usuario;
+                usuarios.TryGetValue(dni, out usuario);
+                res.Usuario = cConfiguracion.UsuarioLogueado != null && cConfiguracion.UsuarioLogueado.DNI == dni ? cConfiguracion.UsuarioLogueado : usuario;
                 foreach (cEstadia e in res.Estadias()) { ocupaciones.Remove(e.ID()); viejas[e.ID()] = e; }
                 res.Estadias().Clear();
                 lista.Add(res);

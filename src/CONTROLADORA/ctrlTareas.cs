@@ -8,14 +8,6 @@ namespace CONTROLADORA
     /// <summary>The maids' tasks (TAREAS), counted per single bed, double bed, bathroom or person.</summary>
     public class ctrlTareas
     {
-        internal static cTarea Tarea(DataRow r)
-        {
-            cTarea t = new cTarea(Convert.ToString(r["descripcion"]), Convert.ToBoolean(r["por_una_plaza"]), Convert.ToBoolean(r["por_dos_plazas"]),
-                                  Convert.ToBoolean(r["por_bano"]), Convert.ToBoolean(r["por_persona"]));
-            t.ID(Convert.ToInt32(r["id_tarea"]));
-            return t;
-        }
-
         public List<cTarea> DevolverLista() { return DevolverLista(""); }
 
         /// <summary>The tasks whose description holds the text.</summary>
@@ -23,7 +15,12 @@ namespace CONTROLADORA
         {
             List<cTarea> lista = new List<cTarea>();
             foreach (DataRow r in cDatos.Consultar("SELECT * FROM TAREAS WHERE descripcion LIKE @t ORDER BY descripcion", "@t", "%" + texto + "%").Rows)
-                lista.Add(Tarea(r));
+            {
+                cTarea t = new cTarea(Convert.ToString(r["descripcion"]), Convert.ToBoolean(r["por_una_plaza"]), Convert.ToBoolean(r["por_dos_plazas"]),
+                                      Convert.ToBoolean(r["por_bano"]), Convert.ToBoolean(r["por_persona"]));
+                t.ID(Convert.ToInt32(r["id_tarea"]));
+                lista.Add(t);
+            }
             return lista;
         }
 

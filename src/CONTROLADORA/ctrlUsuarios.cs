@@ -3,6 +3,7 @@ using CLASES;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 
 namespace CONTROLADORA
 {
@@ -58,6 +59,9 @@ namespace CONTROLADORA
             lista.Add(new cUsuario(0, "Ninguno", "", "", "", "", null, null, "", null, ""));
             return lista;
         }
+
+        /// <summary>Every user (active or not) by DNI, read at once for those who look up many.</summary>
+        internal static Dictionary<int, cUsuario> PorDNI() { return Lista("").ToDictionary(u => u.DNI); }
 
         /// <summary>The user with that DNI (active or not), or null.</summary>
         public cUsuario Buscar(int dni)

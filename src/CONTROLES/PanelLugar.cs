@@ -18,8 +18,6 @@ namespace CONTROLES
             _nombre.BorderStyle = BorderStyle.FixedSingle;
             _nombre.Font = new Font("Segoe UI Light", (float)(alto / 2 + 0.25));
             _nombre.Bounds = new Rectangle(0, 0, 135, alto);
-            _nombre.BackColor = Color.FromArgb(64, 64, 64);
-            _nombre.ForeColor = Color.WhiteSmoke;
             _nombre.ContextMenuStrip = cmsUnidad;
             Controls.Add(_nombre);
         }

@@ -81,7 +81,7 @@ namespace CONTROLES
             _filas.Clear();
             foreach (cLugar l in Lugares())
             {
-                PanelLugar fila = new PanelLugar(l, Alto, _cmsUnidad) { AnchoNombre = _anchoNombres, BackgroundImage = _fondo };
+                PanelLugar fila = new PanelLugar(l, Alto, _cmsUnidad) { BackgroundImage = _fondo };
                 if (_click != null) fila.Click += _click;
                 fila.ActualizarCondicion(_tt);
                 _filas.Add(fila);
@@ -171,7 +171,7 @@ namespace CONTROLES
             List<cOcupacion> memoria = new ctrlOcupaciones().DevolverLista();
             foreach (cOcupacion o in _paneles.Keys.Except(memoria).ToList()) EliminarOcupacion(o);
             PintarNuevasOcupaciones(memoria);
-            if (_fondo != null && (_fondoDesde != _estado.Desde || _fondo.Width != Ancho)) PonerImgDeFondo(_anchoNombres);
+            if (_fondo != null && (_fondoDesde != _estado.Desde || _fondo.Width != Ancho)) { PonerImgDeFondo(_anchoNombres); return; }
             UbicarFilas();
             foreach (PanelOcupacion p in _paneles.Values) Ubicar(p);
         }

@@ -11,7 +11,7 @@ namespace REPORTES
         public AvisosDeRetiroFrm(DateTime fecha, cTipoLugar tipo)
         {
             DataTable t = Tabla("Unidad", "Huésped", "Reserva", "Aviso");
-            var salen = Estadias(fecha, fecha).Where(e => e.Hasta.Date == fecha.Date && (tipo == null || (e.Lugar.Tipo != null && e.Lugar.Tipo.ID() == tipo.ID()))).ToList();
+            var salen = Estadias(fecha, fecha, tipo).Where(e => e.Hasta.Date == fecha.Date).ToList();
             foreach (cEstadiaCompleja e in salen)
                 t.Rows.Add(e.Lugar, e.Reserva().Cliente, e.Reserva().ID(), "Estimado/a " + e.Reserva().Cliente + ": le recordamos que su estadía en la unidad " + e.Lugar
                            + " finaliza el " + F(fecha) + ". Le rogamos dejar la unidad antes de las " + cConfiguracion.HoraCheckOut + ":00 hs. ¡Gracias por elegirnos!");

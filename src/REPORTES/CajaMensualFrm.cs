@@ -10,7 +10,7 @@ namespace REPORTES
         public CajaMensualFrm(cCaja caja)
         {
             DataTable t = TablaOperaciones(caja.OperacionesConcretadas());
-            Mostrar("Caja - detalle", "Caja abierta el " + F(caja.Fecha) + (caja.Cerrada ? " (cerrada)" : "")
+            Mostrar("Caja - detalle", Apertura(caja)
                 + "\nSaldos iniciales: " + string.Join("    ", caja.SaldosIniciales().Select(s => s.FormaDePago + ": " + M(s.Importe))), t,
                 TotalesOperaciones(t) + "\nSaldos: " + string.Join("    ", caja.Subtotales().Select(s => s.FormaDePago + ": " + M(s.Importe)))
                 + "    En caja: " + M(caja.TotalenCaja));

@@ -18,7 +18,7 @@ namespace REPORTES
             DataTable t = Tabla("Unidad", "Movimiento", "Pax", "Cuna", "Tareas");
             List<cDeber> deberes = Deberes();
             Dictionary<string, int> totales = new Dictionary<string, int>();
-            var estadias = Estadias(fecha, fecha).Where(e => tipo == null || (e.Lugar.Tipo != null && e.Lugar.Tipo.ID() == tipo.ID())).ToList();
+            var estadias = Estadias(fecha, fecha, tipo);
             foreach (cEstadiaCompleja e in estadias)
             {
                 var tareas = Tareas(e, fecha, deberes);

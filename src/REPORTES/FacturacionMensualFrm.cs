@@ -13,7 +13,7 @@ namespace REPORTES
             var ingresos = caja.OperacionesConcretadas().Where(o => o.EsIngreso()).ToList();
             foreach (var g in ingresos.GroupBy(o => new { f = o.Fecha.Date, c = o.Concepto == null ? "" : o.Concepto.ToString() }).OrderBy(g => g.Key.f).ThenBy(g => g.Key.c))
                 t.Rows.Add(F(g.Key.f), g.Key.c, g.Count(), M(g.Sum(o => o.Importe)));
-            Mostrar("Facturación", "Caja abierta el " + F(caja.Fecha) + (caja.Cerrada ? " (cerrada)" : ""), t,
+            Mostrar("Facturación", Apertura(caja), t,
                 "Total facturado: " + M(ingresos.Sum(o => o.Importe)) + "    Operaciones: " + ingresos.Count);
         }
     }

@@ -27,7 +27,5 @@ namespace REPORTES
             Mostrar("Forecast", "Desde: " + F(desde) + "    Hasta: " + F(hasta) + "    Unidades: " + total, t,
                 "Ocupación promedio: " + Porcentaje(noches, total * dias) + "    Noches ocupadas: " + noches + "    Pasajeros-noche: " + pax);
         }
-
-        private static string Porcentaje(int parte, int todo) { return (todo == 0 ? 0 : 100m * parte / todo).ToString("N1") + " %"; }
     }
 }

@@ -14,7 +14,7 @@ namespace REPORTES
             DataTable t = Tabla("Unidad", "Movimiento", "Pax", "Tarea", "Cantidad");
             List<cDeber> deberes = Deberes();
             Dictionary<string, int> totales = new Dictionary<string, int>();
-            foreach (cEstadiaCompleja e in Estadias(fecha, fecha).Where(e => tipo == null || (e.Lugar.Tipo != null && e.Lugar.Tipo.ID() == tipo.ID())))
+            foreach (cEstadiaCompleja e in Estadias(fecha, fecha, tipo))
                 foreach (var tarea in Tareas(e, fecha, deberes))
                 {
                     t.Rows.Add(e.Lugar, Movimiento(e, fecha), e.Pax, tarea.Key, tarea.Value);

@@ -28,7 +28,7 @@ namespace REPORTES
             }
             int ocupadas = noche.Where(e => unidades.Exists(u => u.ID() == e.Lugar.ID())).Select(e => e.Lugar.ID()).Distinct().Count();
             Mostrar("Planilla de ocupación", "Fecha: " + F(fecha), t,
-                "Ocupadas: " + ocupadas + " de " + unidades.Count + " (" + (unidades.Count == 0 ? 0 : 100m * ocupadas / unidades.Count).ToString("N1") + " %)"
+                "Ocupadas: " + ocupadas + " de " + unidades.Count + " (" + Porcentaje(ocupadas, unidades.Count) + ")"
                 + "    Pasajeros: " + noche.Sum(e => e.Pax) + "    Llegan: " + estadias.Count(e => e.Desde.Date == fecha) + "    Salen: " + estadias.Count(e => e.Hasta.Date == fecha)
                 + "\nTarifa promedio: " + M(new ctrlReservas().CalcularADRDiario(noche)) + "    "
                 + string.Join("    ", new ctrlReservas().CalcularRegimenDiario(noche, fecha).Select(r => r.Key + ": " + r.Value)));

@@ -59,15 +59,19 @@ namespace REPORTES
 
         protected static string F(DateTime d) { return d.ToShortDateString(); }
         protected static string M(decimal m) { return "$ " + m.ToString("N2"); }
+        protected static string Porcentaje(int parte, int todo) { return (todo == 0 ? 0 : 100m * parte / todo).ToString("N1") + " %"; }
+        /// <summary>When the cash desk opened, and whether it is closed.</summary>
+        protected static string Apertura(cCaja caja) { return "Caja abierta el " + F(caja.Fecha) + (caja.Cerrada ? " (cerrada)" : ""); }
         #endregion
 
         #region Datos comunes
-        /// <summary>The unit stays of the bookings not cancelled that are in the house some day from desde to hasta (arrival and departure days count).</summary>
-        protected static List<cEstadiaCompleja> Estadias(DateTime desde, DateTime hasta)
+        /// <summary>The unit stays of the bookings not cancelled that are in the house some day from desde to hasta (arrival and departure days count), in units of that type when one is given.</summary>
+        protected static List<cEstadiaCompleja> Estadias(DateTime desde, DateTime hasta, cTipoLugar tipo = null)
         {
             desde = desde.Date; hasta = hasta.Date;
             return new ctrlReservas().DevolverLista(desde.AddDays(-1), hasta.AddDays(1)).Where(r => r.Estado == null || !r.Estado.Cancelada)
                 .SelectMany(r => r.EstadiasComplejas()).Where(e => e.Desde.Date <= hasta && e.Hasta.Date >= desde)
+                .Where(e => tipo == null || (e.Lugar.Tipo != null && e.Lugar.Tipo.ID() == tipo.ID()))
                 .OrderBy(e => e.Lugar.Nombre).ThenBy(e => e.Desde).ToList();
         }
 
