@@ -26,5 +26,31 @@ namespace BookerPlus.Tests
                 cDatos.Ejecutar(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fichero)).Replace("(max)", ""));
             return new ctrlConfiguracion(coneccion);
         }
+
+        /// <summary>A new connection to the same database, as another workstation or another start of the program opens it.</summary>
+        public static cConeccionBD OtroPuesto()
+        {
+            cConeccionBD c = cDatos.Coneccion;
+            return new cConeccionBD { Modo = c.Modo, Descripcion = c.Descripcion, Usuario = c.Usuario, BaseDeDatos = c.BaseDeDatos, Proveedor = c.Proveedor };
+        }
+
+        /// <summary>A unit of the first place type, stored.</summary>
+        public static cUnidad Unidad(string nombre)
+        {
+            cUnidad u = new cUnidad(nombre, "", 1, null, new ctrlTiposLugares().DevolverLista()[0], null);
+            new ctrlUnidades().Guardar(null, u);
+            return u;
+        }
+
+        /// <summary>A booking made as frm_paso1reserva makes it: one stay a unit, with the amount of its nights.</summary>
+        public static cReserva Reservar(int dni, DateTime desde, int noches, params cLugar[] lugares)
+        {
+            cReserva r = new cReserva { Desde = desde, Hasta = desde.AddDays(noches), Origen = new ctrlOrigenes().DevolverLista()[0] };
+            foreach (cLugar l in lugares)
+                r.Estadias(new cEstadiaCompleja(l, desde, desde.AddDays(noches), "", 1000 * noches, 2, null, null, false));
+            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
+            ctrlRegistros.AgregarRegistro(new ctrlProcesosReserva().CrearReserva(r, null, new cCliente(dni, "Cliente " + dni, "", "", "", "", loc, "", DateTime.Today, "")));
+            return r;
+        }
     }
 }

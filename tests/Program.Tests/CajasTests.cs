@@ -48,8 +48,7 @@ namespace BookerPlus.Tests
         /// <summary>Reads everything again from the database, as another start of the program would.</summary>
         static ctrlCajas Reabrir()
         {
-            cConeccionBD c = cDatos.Coneccion;
-            cDatos.Coneccion = new cConeccionBD { Modo = c.Modo, Descripcion = c.Descripcion, Usuario = c.Usuario, BaseDeDatos = c.BaseDeDatos, Proveedor = c.Proveedor };
+            cDatos.Coneccion = BaseDePrueba.OtroPuesto();
             return new ctrlCajas();
         }
 

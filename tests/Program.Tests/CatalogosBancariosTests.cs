@@ -3,54 +3,19 @@ using CONTROLADORA;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
     public class CatalogosBancariosTests
     {
-        /// <summary>A control of the form, private to it or to one of its bases.</summary>
-        static T Campo<T>(object frm, string nombre)
-        {
-            for (Type t = frm.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(frm);
-            }
-            throw new MissingFieldException(nombre);
-        }
-
-        static void Click(object frm, string boton) { Campo<Button>(frm, boton).PerformClick(); }
-
-        /// <summary>
-        /// Runs accion while answering the dialogs it opens: message boxes (their text is kept in
-        /// mensajes, answered Sí), branch dialogs (the next number of sucursales), and the list of
-        /// deactivated items (all ticked and accepted).
-        /// </summary>
+        /// <summary>Formas.ConDialogos, branch dialogs answered with the next number of sucursales.</summary>
         static List<string> ConDialogos(Action accion, params int[] sucursales)
         {
-            List<string> mensajes = new List<string>();
             Queue<int> numeros = new Queue<int>(sucursales);
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                {
-                    if (f is frm_confirmacion c) { mensajes.Add(c.Argumento); Click(c, "btn_si"); }
-                    else if (f is frm_abmSucursales su) { Campo<TextBox>(su, "txt_numero").Text = numeros.Dequeue().ToString(); Click(su, "btn_guardar"); }
-                    else if (f is frm_deBajas b)
-                    {
-                        CheckedListBox clb = Campo<CheckedListBox>(b, "clb_lista");
-                        for (int i = 0; i < clb.Items.Count; i++) clb.SetItemChecked(i, true);
-                        Click(b, "btn_guardar");
-                    }
-                }
-            };
-            t.Start();
-            try { accion(); } finally { t.Stop(); t.Dispose(); }
-            return mensajes;
+            return Formas.ConDialogos(accion, f => { if (f is frm_abmSucursales su) { Campo<TextBox>(su, "txt_numero").Text = numeros.Dequeue().ToString(); Click(su, "btn_guardar"); } });
         }
 
         [Fact]

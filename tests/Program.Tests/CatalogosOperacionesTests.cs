@@ -6,37 +6,24 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
     /// <summary>Concepts, forms of payment, states, legends and origins: their screens and rules.</summary>
     public class CatalogosOperacionesTests
     {
-        static T C<T>(Form f, string nombre) where T : Control { return (T)f.Controls.Find(nombre, true)[0]; }
-
-        static void Esperar() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
-
         /// <summary>Clicks the button; the modal dialogs it opens go to dialogo, the messages it shows are returned (and accepted).</summary>
         static List<string> Click(Form f, string boton, Action<Form> dialogo = null)
         {
-            List<string> avisos = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form abierta in Application.OpenForms.Cast<Form>().ToList())
-                    if (abierta is frm_confirmacion && abierta.Visible) { avisos.Add(((frm_confirmacion)abierta).Argumento); abierta.Close(); }
-                    else if (abierta != f && abierta.Modal && abierta.Visible && dialogo != null) { Action<Form> d = dialogo; dialogo = null; d(abierta); }
-            };
-            t.Start();
-            C<Button>(f, boton).PerformClick();
+            List<string> avisos = ConDialogos(() => Formas.Click(f, boton), dialogo);
             Esperar();
-            t.Stop();
             return avisos;
         }
 
         static void Elegir(Form f, Func<object, bool> cual)
         {
-            DataGridView g = C<DataGridView>(f, "dgrid_objetos");
+            DataGridView g = Campo<DataGridView>(f, "dgrid_objetos");
             g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => cual(r.DataBoundItem)).Cells[0];
             Esperar();
         }
@@ -57,11 +44,11 @@ namespace BookerPlus.Tests
             BaseDePrueba.Crear();
             frm_abmConceptos frm = Abrir(frm_abmConceptos.AbrirForm);
             Click(frm, "btn_agregar");
-            C<TextBox>(frm, "txt_descripcion").Text = "";
+            Campo<TextBox>(frm, "txt_descripcion").Text = "";
             Assert.Equal(new[] { "Ingrese la descripción del concepto." }, Click(frm, "btn_guardar"));
-            C<TextBox>(frm, "txt_descripcion").Text = "Expensas";
-            C<CheckBox>(frm, "cb_egreso").Checked = true;
-            Click(frm, "btn_agregarSubconcepto", d => { C<TextBox>(d, "txt_descripcion").Text = "Agua"; C<Button>(d, "btn_guardar").PerformClick(); });
+            Campo<TextBox>(frm, "txt_descripcion").Text = "Expensas";
+            Campo<CheckBox>(frm, "cb_egreso").Checked = true;
+            Click(frm, "btn_agregarSubconcepto", d => { Campo<TextBox>(d, "txt_descripcion").Text = "Agua"; Formas.Click(d, "btn_guardar"); });
             Assert.Empty(Click(frm, "btn_guardar"));
             frm.Close();
             Assert.Equal("Expensas", Valor("SELECT c.descripcion FROM CONCEPTOS c, SUBCONCEPTOS s WHERE s.id_concepto = c.id_concepto AND s.descripcion = 'Agua'"));
@@ -75,7 +62,7 @@ namespace BookerPlus.Tests
                 new cPermiso("Administrador", true, true, true, true, true, true, true, true, true, true, true, true), "", null, "");
             frm_abmFormasDePago frm = Abrir(frm_abmFormasDePago.AbrirForm);
             Click(frm, "btn_agregar");
-            C<TextBox>(frm, "txt_nombre").Text = "Cheque";
+            Campo<TextBox>(frm, "txt_nombre").Text = "Cheque";
             Click(frm, "btn_guardar");
             Elegir(frm, o => ((cFormaDePago)o).Nombre == "Tarjeta de débito");
             Click(frm, "btn_eliminar");
@@ -90,11 +77,11 @@ namespace BookerPlus.Tests
             BaseDePrueba.Crear();
             frm_abmEstados estados = Abrir(frm_abmEstados.AbrirForm);
             Click(estados, "btn_agregar");
-            C<TextBox>(estados, "txt_nombre").Text = "";
-            C<Panel>(estados, "p_color").Tag = new cColor(Color.Gold);
+            Campo<TextBox>(estados, "txt_nombre").Text = "";
+            Campo<Panel>(estados, "p_color").Tag = new cColor(Color.Gold);
             Assert.Equal(new[] { "Ingrese el nombre del estado." }, Click(estados, "btn_guardar"));
-            C<TextBox>(estados, "txt_nombre").Text = "Seña pedida";
-            foreach (DataGridViewRow r in C<DataGridView>(estados, "dgrid_estados").Rows)
+            Campo<TextBox>(estados, "txt_nombre").Text = "Seña pedida";
+            foreach (DataGridViewRow r in Campo<DataGridView>(estados, "dgrid_estados").Rows)
                 r.Cells[0].Value = ((cEstado)r.DataBoundItem).Nombre == "Cancelada";
             Click(estados, "btn_guardar");
             estados.Close();
@@ -102,15 +89,15 @@ namespace BookerPlus.Tests
 
             frm_abmLeyendasEstados leyendas = Abrir(frm_abmLeyendasEstados.AbrirForm);
             Click(leyendas, "btn_agregar");
-            C<ComboBox>(leyendas, "cb_estados").Text = "Seña pedida";
-            C<ComboBox>(leyendas, "cb_formasPagos").Text = "Transferencia";
-            C<TextBox>(leyendas, "txt_leyTitulo").Text = "Datos para la seña";
-            C<CheckBox>(leyendas, "cb_predefinido").Checked = true;
+            Campo<ComboBox>(leyendas, "cb_estados").Text = "Seña pedida";
+            Campo<ComboBox>(leyendas, "cb_formasPagos").Text = "Transferencia";
+            Campo<TextBox>(leyendas, "txt_leyTitulo").Text = "Datos para la seña";
+            Campo<CheckBox>(leyendas, "cb_predefinido").Checked = true;
             Click(leyendas, "btn_guardar");
             leyendas.Close();
             frm_abmLeyendas particulares = Abrir(frm_abmLeyendas.AbrirForm);
             Click(particulares, "btn_agregar");
-            C<TextBox>(particulares, "txt_leyTitulo").Text = "Cómo llegar";
+            Campo<TextBox>(particulares, "txt_leyTitulo").Text = "Cómo llegar";
             Click(particulares, "btn_guardar");
             particulares.Close();
 
@@ -126,14 +113,14 @@ namespace BookerPlus.Tests
             BaseDePrueba.Crear();
             frm_abmOrigenes frm = Abrir(() => frm_abmOrigenes.AbrirForm(false));
             Click(frm, "btn_agregar");
-            C<TextBox>(frm, "txt_nombre").Text = "";
-            C<TextBox>(frm, "txt_comision").Text = "15";
+            Campo<TextBox>(frm, "txt_nombre").Text = "";
+            Campo<TextBox>(frm, "txt_comision").Text = "15";
             Assert.Equal(new[] { "Ingrese el nombre del origen." }, Click(frm, "btn_guardar"));
-            C<TextBox>(frm, "txt_nombre").Text = "Booking";
+            Campo<TextBox>(frm, "txt_nombre").Text = "Booking";
             Click(frm, "btn_guardar");
             Elegir(frm, o => ((cOrigen)o).Descripcion == "Directo");
             Assert.Empty(Click(frm, "btn_eliminar"));
-            Assert.Equal(1, C<DataGridView>(frm, "dgrid_objetos").Rows.Count);
+            Assert.Equal(1, Campo<DataGridView>(frm, "dgrid_objetos").Rows.Count);
             frm.Close();
             Assert.Equal(15m, Convert.ToDecimal(Valor("SELECT comision FROM ORIGENES WHERE descripcion = 'Booking'")));
         }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
@@ -25,7 +26,7 @@ namespace BookerPlus.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
                     if (f is frm_confirmacion) _mensajes.Add(((frm_confirmacion)f).Argumento);
-                    if (f is frm_clave) { C<TextBox>(f, "txt_clave").Text = _pin; C<Button>(f, "btn_aceptar").PerformClick(); }
+                    if (f is frm_clave) { Campo<TextBox>(f, "txt_clave").Text = _pin; Campo<Button>(f, "btn_aceptar").PerformClick(); }
                     else f.Close();
                 }
             };
@@ -34,31 +35,22 @@ namespace BookerPlus.Tests
 
         public void Dispose() { _timer.Stop(); }
 
-        static T C<T>(object f, string nombre)
-        {
-            for (Type t = f.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (fi != null) return (T)fi.GetValue(f);
-            }
-        }
-
         static void Esperar(int ms = 300)
         {
             for (DateTime fin = DateTime.Now.AddMilliseconds(ms); DateTime.Now < fin; Thread.Sleep(20)) Application.DoEvents();
         }
 
-        static void Click(Form f, string boton) { C<Button>(f, boton).PerformClick(); Esperar(100); }
+        static void Click(Form f, string boton) { Campo<Button>(f, boton).PerformClick(); Esperar(100); }
 
         static void Elegir(Form f, string combo, string texto)
         {
-            ComboBox cb = C<ComboBox>(f, combo);
+            ComboBox cb = Campo<ComboBox>(f, combo);
             cb.SelectedIndex = cb.Items.Cast<object>().ToList().FindIndex(o => o.ToString() == texto);
         }
 
         static void Fila(Form f, string nombre)
         {
-            DataGridViewRow r = C<DataGridView>(f, "dgrid_objetos").Rows.Cast<DataGridViewRow>()
+            DataGridViewRow r = Campo<DataGridView>(f, "dgrid_objetos").Rows.Cast<DataGridViewRow>()
                 .First(x => nombre.Equals(x.DataBoundItem.GetType().GetProperty("Nombre").GetValue(x.DataBoundItem)));
             r.DataGridView.CurrentCell = r.Cells[0]; r.Selected = true;
         }
@@ -74,7 +66,7 @@ namespace BookerPlus.Tests
         static void Persona(Form f, string dni, string nombre)
         {
             Click(f, "btn_agregar");
-            C<TextBox>(f, "txt_dni").Text = dni; C<TextBox>(f, "txt_nombre").Text = nombre;
+            Campo<TextBox>(f, "txt_dni").Text = dni; Campo<TextBox>(f, "txt_nombre").Text = nombre;
             Elegir(f, "cb_provincias", "Mendoza");
         }
 
@@ -83,10 +75,10 @@ namespace BookerPlus.Tests
         {
             frm_abmLocalidades f = Abrir(new frm_abmLocalidades(false));
             Elegir(f, "cb_provincias", "Mendoza");
-            foreach (string n in new[] { "San Rafael", "Malargüe", " " }) { Click(f, "btn_agregar"); C<TextBox>(f, "txt_nombre").Text = n; Click(f, "btn_guardar"); }
+            foreach (string n in new[] { "San Rafael", "Malargüe", " " }) { Click(f, "btn_agregar"); Campo<TextBox>(f, "txt_nombre").Text = n; Click(f, "btn_guardar"); }
             Assert.Equal("Ingrese el nombre de la localidad.", _mensajes.Single());
             Click(f, "btn_cancelar");
-            Fila(f, "San Rafael"); Click(f, "btn_modificar"); C<TextBox>(f, "txt_nombre").Text = "San Rafael Centro"; Click(f, "btn_guardar");
+            Fila(f, "San Rafael"); Click(f, "btn_modificar"); Campo<TextBox>(f, "txt_nombre").Text = "San Rafael Centro"; Click(f, "btn_guardar");
             Fila(f, "Malargüe"); Click(f, "btn_eliminar");
             f.Close();
             cProvincia mendoza = new ctrlLocalidades().DevolverListaProvincias().Single(p => p.Nombre == "Mendoza");
@@ -102,12 +94,12 @@ namespace BookerPlus.Tests
             Assert.Single(_mensajes);
             m.Close();
             frm_abmClientes c = Abrir(frm_abmClientes.AbrirForm());
-            Persona(c, "25666777", "Juan Martínez"); C<TextBox>(c, "txt_profesion").Text = "Abogado"; Click(c, "btn_guardar");
+            Persona(c, "25666777", "Juan Martínez"); Campo<TextBox>(c, "txt_profesion").Text = "Abogado"; Click(c, "btn_guardar");
             Persona(c, "25666777", "Repetido"); Click(c, "btn_guardar"); Click(c, "btn_cancelar");
             Assert.Equal("Ya existe el DNI 25666777.", _mensajes.Last());
             Elegir(c, "cb_provincias", "Salta");
             Fila(c, "Juan Martínez");
-            Assert.Equal("Mendoza", C<ComboBox>(c, "cb_provincias").Text);
+            Assert.Equal("Mendoza", Campo<ComboBox>(c, "cb_provincias").Text);
             c.Close();
             Assert.Equal("Rosa Pérez", new ctrlMucamas().DevolverLista().Single().Nombre);
             Assert.Equal("Abogado", new ctrlClientes().Buscar(25666777).Profesion());
@@ -117,8 +109,8 @@ namespace BookerPlus.Tests
         public void UsuarioCreadoEnElFormEntraSoloConSuPin()
         {
             frm_abmUsuarios f = Abrir(frm_abmUsuarios.AbrirForm());
-            Persona(f, "20333444", "Laura"); C<TextBox>(f, "txt_pass").Text = "1234"; Elegir(f, "cb_permisos", "Administrador"); Click(f, "btn_guardar");
-            Persona(f, "21444555", "Pedro"); C<TextBox>(f, "txt_pass").Text = "5678"; Elegir(f, "cb_permisos", "Recepción");
+            Persona(f, "20333444", "Laura"); Campo<TextBox>(f, "txt_pass").Text = "1234"; Elegir(f, "cb_permisos", "Administrador"); Click(f, "btn_guardar");
+            Persona(f, "21444555", "Pedro"); Campo<TextBox>(f, "txt_pass").Text = "5678"; Elegir(f, "cb_permisos", "Recepción");
             _pin = "5678"; Click(f, "btn_guardar"); // Pedro does not exist yet and Laura's PIN is another: refused
             _pin = "1234"; Click(f, "btn_guardar");
             f.Close();
@@ -138,11 +130,11 @@ namespace BookerPlus.Tests
         public void PermisosEInterfacesSeAgreganYDefectoNoSeElimina()
         {
             frm_abmPermisos p = Abrir(frm_abmPermisos.AbrirForm());
-            Click(p, "btn_agregar"); C<TextBox>(p, "txt_nombre").Text = "Cocina"; C<CheckBox>(p, "cb_bar").Checked = true; Click(p, "btn_guardar");
+            Click(p, "btn_agregar"); Campo<TextBox>(p, "txt_nombre").Text = "Cocina"; Campo<CheckBox>(p, "cb_bar").Checked = true; Click(p, "btn_guardar");
             p.Close();
             Assert.True(new ctrlPermisos().DevolverLista("Cocina").Single().Bar());
             frm_abmInterfaces i = Abrir(frm_abmInterfaces.AbrirForm());
-            Click(i, "btn_agregar"); C<TextBox>(i, "txt_nombre").Text = "Clara"; Click(i, "btn_guardar");
+            Click(i, "btn_agregar"); Campo<TextBox>(i, "txt_nombre").Text = "Clara"; Click(i, "btn_guardar");
             Fila(i, "Defecto"); Click(i, "btn_eliminar");
             i.Close();
             Assert.Equal("La interfaz Defecto no se puede eliminar.", _mensajes.Single());

@@ -7,24 +7,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
     public class CatalogosUnidadesTests
     {
-        /// <summary>A control of the form, private to it or to one of its bases.</summary>
-        static T Campo<T>(object frm, string nombre)
-        {
-            for (Type t = frm.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(frm);
-            }
-            throw new MissingFieldException(nombre);
-        }
-
-        static void Click(object frm, string boton) { Campo<Button>(frm, boton).PerformClick(); }
-
         static void Texto(object frm, string campo, string texto) { Campo<TextBox>(frm, campo).Text = texto; }
 
         static List<string> Grilla(Form frm)
@@ -37,33 +25,6 @@ namespace BookerPlus.Tests
             DataGridView g = Campo<DataGridView>(frm, "dgrid_objetos");
             g.CurrentCell = g.Rows[fila].Cells[0];
             g.Rows[fila].Selected = true;
-        }
-
-        /// <summary>
-        /// Runs accion while answering the modal dialogs it opens: messages (kept, answered Sí), other
-        /// dialogs through otro, and the list of deactivated items (all ticked and restored).
-        /// </summary>
-        static List<string> ConDialogos(Action accion, Action<Form> otro = null)
-        {
-            List<string> mensajes = new List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                {
-                    if (f is frm_confirmacion c) { mensajes.Add(c.Argumento); Click(c, "btn_si"); }
-                    else if (f is frm_deBajas b)
-                    {
-                        CheckedListBox clb = Campo<CheckedListBox>(b, "clb_lista");
-                        for (int i = 0; i < clb.Items.Count; i++) clb.SetItemChecked(i, true);
-                        Click(b, "btn_guardar");
-                    }
-                    else otro?.Invoke(f);
-                }
-            };
-            t.Start();
-            try { accion(); } finally { t.Stop(); t.Dispose(); }
-            return mensajes;
         }
 
         /// <summary>Adds two items through the form (Agregar, fields, Guardar), each filled by llenar.</summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
 using Xunit;
+using static BookerPlus.Tests.BaseDePrueba;
 
 namespace BookerPlus.Tests
 {
@@ -30,23 +31,7 @@ namespace BookerPlus.Tests
             new ctrlCajas().GuardarOperacion(null, new cPago(null, Forma(1), cConfiguracion.SubconceptoPago, importe, "", Hoy, true, false, null, new ctrlReservas().EstadiaParaPago(r), null, 0));
         }
 
-        static cReserva Reservar(int dni, DateTime desde, int noches, cLugar lugar)
-        {
-            cReserva r = new cReserva { Desde = desde, Hasta = desde.AddDays(noches) };
-            r.Estadias(new cEstadiaCompleja(lugar, desde, desde.AddDays(noches), "", 1000 * noches, 2, null, null, false));
-            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
-            new ctrlProcesosReserva().CrearReserva(r, null, new cCliente(dni, "Cliente " + dni, "", "", "", "", loc, "", Hoy, ""));
-            return r;
-        }
-
         static void Cancelar(cReserva r) { new ctrlReservas().ModificarEstado(r, new ctrlEstados().DevolverLista().Find(e => e.Cancelada)); }
-
-        static cUnidad Unidad()
-        {
-            cUnidad u = new cUnidad("101", "", 1, null, new ctrlTiposLugares().DevolverLista()[0], null);
-            new ctrlUnidades().Guardar(null, u);
-            return u;
-        }
 
         static decimal Neto(DataTable t) { return t.Rows.Cast<DataRow>().Sum(r => (bool)r["Ingreso"] ? (decimal)r["Importe"] : -(decimal)r["Importe"]); }
 
@@ -118,7 +103,7 @@ namespace BookerPlus.Tests
         public void PorMesCuentaLasNochesDeCadaAnio_PartidasEntreMeses_SinCanceladas()
         {
             BaseDePrueba.Crear();
-            cUnidad u = Unidad();
+            cUnidad u = Unidad("101");
             Reservar(1, new DateTime(2019, 12, 30), 3, u);
             Reservar(2, new DateTime(2020, 1, 30), 3, u);
             Cancelar(Reservar(3, new DateTime(2020, 3, 1), 5, u));
@@ -131,7 +116,7 @@ namespace BookerPlus.Tests
         public void LasReservasQueDeben_YLasDeSeniaVencida()
         {
             BaseDePrueba.Crear();
-            cUnidad u = Unidad();
+            cUnidad u = Unidad("101");
             cReserva debe = Reservar(1, Hoy.AddDays(-2), 3, u);
             Pagar(debe, 1000);
             Pagar(Reservar(2, Hoy.AddDays(-10), 2, u), 2000);

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CLASES;
 using CONTROLES;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
@@ -16,11 +17,6 @@ namespace BookerPlus.Tests
             MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (char c in teclas)
                 wndProc.Invoke(txt, new object[] { Message.Create(txt.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
-        }
-
-        static T Campo<T>(Form frm, string nombre)
-        {
-            return (T)frm.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
         }
 
         // Shows the dialog modally and, once it is on screen, answers it with accion.

@@ -3,43 +3,15 @@ using CONTROLADORA;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
     public class NotasYBarTests
     {
-        static T Campo<T>(object frm, string nombre)
-        {
-            for (Type t = frm.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(frm);
-            }
-            throw new MissingFieldException(nombre);
-        }
-
-        static void Click(object frm, string boton) { Campo<Button>(frm, boton).PerformClick(); }
-
         static void Elegir(DataGridView g, int fila) { g.CurrentCell = g.Rows[fila].Cells[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index]; g.Rows[fila].Selected = true; }
-
-        /// <summary>Runs accion answering its modal dialogs: messages are kept and accepted, the others go to otro.</summary>
-        static List<string> ConDialogos(Action accion, Action<Form> otro = null)
-        {
-            List<string> mensajes = new List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                    if (f is frm_confirmacion c) { mensajes.Add(c.Argumento); Click(c, "btn_si"); }
-                    else otro?.Invoke(f);
-            };
-            t.Start();
-            try { accion(); } finally { t.Stop(); t.Dispose(); }
-            return mensajes;
-        }
 
         static cUsuario Usuario(int dni, string nombre)
         {
@@ -131,8 +103,7 @@ namespace BookerPlus.Tests
             consumos.Close();
 
             // Another workstation applies the record: its booking reads the sale.
-            cConeccionBD c = cDatos.Coneccion;
-            cDatos.Coneccion = new cConeccionBD { Modo = c.Modo, Descripcion = c.Descripcion, Usuario = c.Usuario, BaseDeDatos = c.BaseDeDatos, Proveedor = c.Proveedor };
+            cDatos.Coneccion = BaseDePrueba.OtroPuesto();
             cReserva otra = new ctrlReservas().DevolverReservaPorID(r.ID());
             ctrlRegistros.abmVenta(ctrlRegistros.NuevosRegistros().Cast<cRegistro>().Last(x => x.Venta != 0));
             Assert.Equal(750, otra.TotalVentas());

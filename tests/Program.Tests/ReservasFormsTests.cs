@@ -1,28 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
 using Xunit;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
     public class ReservasFormsTests
     {
-        static T Campo<T>(object frm, string nombre)
-        {
-            for (Type t = frm.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(frm);
-            }
-            throw new MissingFieldException(nombre);
-        }
-
-        static void Esperar() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
-
         /// <summary>
         /// Runs accion answering the dialogs it opens: messages (kept, answered Sí), the stay dialog
         /// (next free unit, 3000), the deposit dialog (as it is), the payment dialog (1000), a
@@ -30,22 +18,13 @@ namespace BookerPlus.Tests
         /// </summary>
         static List<string> ConDialogos(Action accion)
         {
-            List<string> mensajes = new List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
+            return Formas.ConDialogos(accion, f =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                {
-                    if (f is frm_confirmacion c) { mensajes.Add(c.Argumento); Campo<Button>(c, "btn_si").PerformClick(); }
-                    else if (f is frm_incluirEstadiaCompleja ec) { Campo<TextBox>(ec, "txt_importe").Text = "3000"; Campo<Button>(ec, "btn_guardar").PerformClick(); }
-                    else if (f is frm_opeSenia se) Campo<Button>(se, "btn_guardar").PerformClick();
-                    else if (f is frm_opePago p) { Campo<TextBox>(p, "txt_importe").Text = "1000"; Campo<Button>(p, "btn_guardar").PerformClick(); }
-                    else if (f is frm_seleccion sel) Campo<Button>(sel, "btn_aceptar").PerformClick();
-                }
-            };
-            t.Start();
-            try { accion(); } finally { t.Stop(); t.Dispose(); }
-            return mensajes;
+                if (f is frm_incluirEstadiaCompleja ec) { Campo<TextBox>(ec, "txt_importe").Text = "3000"; Click(ec, "btn_guardar"); }
+                else if (f is frm_opeSenia se) Click(se, "btn_guardar");
+                else if (f is frm_opePago p) { Campo<TextBox>(p, "txt_importe").Text = "1000"; Click(p, "btn_guardar"); }
+                else if (f is frm_seleccion sel) Click(sel, "btn_aceptar");
+            });
         }
 
         static cCliente _cliente;

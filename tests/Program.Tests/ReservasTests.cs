@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using Xunit;
+using static BookerPlus.Tests.BaseDePrueba;
 
 namespace BookerPlus.Tests
 {
@@ -11,33 +12,9 @@ namespace BookerPlus.Tests
     {
         static readonly DateTime Dia = DateTime.Today.AddDays(10);
 
-        static cUnidad Unidad(string nombre)
-        {
-            cUnidad u = new cUnidad(nombre, "", 1, null, new ctrlTiposLugares().DevolverLista()[0], null);
-            new ctrlUnidades().Guardar(null, u);
-            return u;
-        }
-
-        /// <summary>A booking made as frm_paso1reserva makes it: one stay a unit, with the amount of its nights.</summary>
-        static cReserva Reservar(int dni, DateTime desde, int noches, params cLugar[] lugares)
-        {
-            cReserva r = new cReserva { Desde = desde, Hasta = desde.AddDays(noches), Origen = new ctrlOrigenes().DevolverLista()[0] };
-            foreach (cLugar l in lugares)
-                r.Estadias(new cEstadiaCompleja(l, desde, desde.AddDays(noches), "", 1000 * noches, 2, null, null, false));
-            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
-            ctrlRegistros.AgregarRegistro(new ctrlProcesosReserva().CrearReserva(r, null, new cCliente(dni, "Cliente " + dni, "", "", "", "", loc, "", DateTime.Today, "")));
-            return r;
-        }
-
         static cSenia Senia(decimal importe, bool pendiente, DateTime vence)
         {
             return new cSenia(null, new ctrlFormasDePagos().DevolverLista()[0], cConfiguracion.SubconpetoSenia, importe, "", DateTime.Today, true, false, null, pendiente, vence, null);
-        }
-
-        static cConeccionBD OtroPuesto()
-        {
-            cConeccionBD c = cDatos.Coneccion;
-            return new cConeccionBD { Modo = c.Modo, Descripcion = c.Descripcion, Usuario = c.Usuario, BaseDeDatos = c.BaseDeDatos, Proveedor = c.Proveedor };
         }
 
         [Fact]

@@ -7,6 +7,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static BookerPlus.Tests.BaseDePrueba;
+using static BookerPlus.Tests.Formas;
 
 namespace BookerPlus.Tests
 {
@@ -18,7 +20,6 @@ namespace BookerPlus.Tests
     {
         const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, Todo).GetValue(o); }
         static void Llamar(object o, string metodo, params object[] args) { o.GetType().GetMethod(metodo, Todo).Invoke(o, args); }
         static void Handler(Form f, string metodo, object sender = null) { Llamar(f, metodo, sender, EventArgs.Empty); }
 
@@ -60,13 +61,6 @@ namespace BookerPlus.Tests
             return new ctrlUsuarios().Buscar(dni);
         }
 
-        static cUnidad Unidad(string nombre)
-        {
-            cUnidad u = new cUnidad(nombre, "", 1, null, new ctrlTiposLugares().ListaSoloUnidades()[0], null);
-            new ctrlUnidades().Guardar(null, u);
-            return u;
-        }
-
         /// <summary>
         /// Runs accion answering its modal dialogs with responder (closing them when it does not), each
         /// answered once a showing, after the timer's tick (an answer may open another dialog).
@@ -83,8 +77,6 @@ namespace BookerPlus.Tests
             t.Start();
             try { accion(); } finally { t.Stop(); t.Dispose(); }
         }
-
-        static void Pulsar(Form f, string boton) { Campo<Button>(f, boton).PerformClick(); }
 
         [Fact]
         public void LaGrillaMuestraUnidadesYOcupacionesSeMueveAbreLaReservaYCambiaEstadoYLugar()
@@ -153,9 +145,9 @@ namespace BookerPlus.Tests
             List<string> mensajes = new List<string>();
             Action<string> login = pin => ConDialogos(() => Handler(f, "ts_login_Click"), d =>
             {
-                if (d is frm_seleccion) Pulsar(d, "btn_aceptar");
-                else if (d is frm_clave) { Campo<TextBox>(d, "txt_clave").Text = pin; Pulsar(d, "btn_aceptar"); }
-                else if (d is frm_confirmacion c) { mensajes.Add(c.Argumento); Pulsar(d, "btn_si"); }
+                if (d is frm_seleccion) Click(d, "btn_aceptar");
+                else if (d is frm_clave) { Campo<TextBox>(d, "txt_clave").Text = pin; Click(d, "btn_aceptar"); }
+                else if (d is frm_confirmacion c) { mensajes.Add(c.Argumento); Click(d, "btn_si"); }
                 else return false;
                 return true;
             });
@@ -215,7 +207,7 @@ namespace BookerPlus.Tests
                         pantalla = true;
                         if (d is frm_confirmacion c && (c.Text == "Mensaje" || c.Text.StartsWith("Error") || c.Text.StartsWith("Mensaje de error")))
                             errores.Add(item.Text + ": " + c.Argumento);
-                        if (d is frm_eleccionFechas) { Pulsar(d, "btn_guardar"); return true; }
+                        if (d is frm_eleccionFechas) { Click(d, "btn_guardar"); return true; }
                         return false;
                     });
                     // The statistics open on a thread of their own.
