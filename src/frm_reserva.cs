@@ -171,7 +171,7 @@ namespace BookerPlus
         private void ActualizarGrilla(List<CLASES.cPago> lista)
         {
             bs_pagos.ResetBindings(true);
-            bs_pagos.DataSource = lista;
+            bs_pagos.DataSource = lista.ToArray(); // an array: Mono takes a list's columns from its first item
             dgrid_pagos.DataSource = bs_pagos;
             // Clears the automatic first-row selection, so nothing counts as selected until the
             // user clicks a row.

@@ -22,6 +22,12 @@ namespace BookerPlus.Tests
 
         public static void Click(object frm, string boton) { Campo<Button>(frm, boton).PerformClick(); }
 
+        /// <summary>Every cell of the grid as it is painted, row by row.</summary>
+        public static List<string> Celdas(DataGridView g)
+        {
+            return g.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.FormattedValue)).ToList();
+        }
+
         public static void Esperar() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
 
         /// <summary>

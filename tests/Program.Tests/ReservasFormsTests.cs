@@ -117,6 +117,7 @@ namespace BookerPlus.Tests
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
             frm.ActualizarDatos();
             Assert.Equal(2, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
+            Assert.Contains("1000", Celdas(Campo<DataGridView>(frm, "dgrid_pagos")));
             Assert.Equal(new[] { "6000", "0", "0", "3000", "3000" }, Totales(frm));
             Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
             frm.Close();
