@@ -58,7 +58,7 @@ namespace BookerPlus
                 // afterwards, because rebinding rebuilds the rows and drops any earlier cell
                 // styles.
                 bs_operaciones.ResetBindings(false);
-                bs_operaciones.DataSource = _lista;
+                bs_operaciones.DataSource = _lista.ToArray(); // an array: Mono takes a list's columns from its first item
                 dgrid_operaciones.DataSource = bs_operaciones;
 
                 ctrlReservas ctr = new ctrlReservas();

@@ -30,7 +30,7 @@ namespace BookerPlus
             lbl_busqueda.Text = titulo + "   " + resumen.ToString();
             btn_reporte.Visible = false;
             btn_grafico.Visible = false;
-            bs_objetos.DataSource = resumen.Operaciones();
+            bs_objetos.DataSource = resumen.Operaciones().ToArray(); // an array: Mono takes a list's columns from its first item
             dgrid_objetos.DataSource = bs_objetos;
         }
 

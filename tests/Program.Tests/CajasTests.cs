@@ -77,6 +77,24 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void LaCajaListaUnPagoYUnaOperacionComun()
+        {
+            ctrlCajas ctrl = Crear();
+            cReserva r = BaseDePrueba.Reservar(1, DateTime.Today, 2, BaseDePrueba.Unidad("101"));
+            ctrl.GuardarOperacion(null, new cPago(null, new ctrlFormasDePagos().DevolverLista().First(f => f.ID() == Efectivo), cConfiguracion.SubconceptoPago,
+                700, "", DateTime.Now, true, false, null, new ctrlReservas().EstadiaParaPago(r), null, 0));
+            Entrar(ctrl, true, Efectivo, 1000);
+            cCaja caja = ctrl.TraerCajaActual();
+            frm_caja.AbrirFormulario(caja);
+            frm_caja frm = (frm_caja)CONTROLES.ctrlFormsCajas.Activa().BuscarForm(caja);
+            Formas.Esperar();
+            var celdas = Formas.Celdas(Formas.Campo<DataGridView>(frm, "dgrid_operaciones"));
+            Assert.Contains("700", celdas);
+            Assert.Contains("1000", celdas);
+            frm.Close();
+        }
+
+        [Fact]
         public void ComentarioYVerificacionQuedanAlReabrir()
         {
             ctrlCajas ctrl = Crear();
