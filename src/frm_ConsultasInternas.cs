@@ -48,6 +48,7 @@ namespace BookerPlus
             {
                 if (e.KeyChar == 13)
                 {
+                    dgrid_objetos.DataSource = null; // Mono keeps the columns of a grid rebound to the same source
                     bs_objetos.DataSource = _ctrl.Consulta(txt_descripcion.Text);
                     dgrid_objetos.DataSource = bs_objetos;
                     e.Handled = true;

@@ -26,6 +26,7 @@ namespace BookerPlus
             try
             {
                 DataTable t = _ctrlConsultas.ComparacionOcupaciones(new[] { (int)nud_otroAnio.Value, (int)nud_anio.Value });
+                dgrid_objetos.DataSource = null; // Mono keeps the columns of a grid rebound to the same source
                 bs_objetos.DataSource = t;
                 dgrid_objetos.DataSource = bs_objetos;
                 c_comparacion.Series.Clear();

@@ -22,6 +22,7 @@ namespace BookerPlus
         private void ActualizarGrilla(DataTable dt)
         {
             bs_objetos.ResetBindings(true);
+            dgrid_objetos.DataSource = null; // Mono keeps the columns of a grid rebound to the same source
             bs_objetos.DataSource = dt;
             dgrid_objetos.DataSource = bs_objetos;
         }

@@ -151,6 +151,25 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void LasFacturacionesSinDetalleSeEncabezanPorConcepto()
+        {
+            ctrlCajas ctrl = Crear();
+            Entrar(ctrl, true, Efectivo, 1000);
+            ctrl.Cerrar(ctrl.TraerCajaActual());
+            frm_estadisticasCajas frm = new frm_estadisticasCajas(true);
+            frm.Show();
+            Formas.Esperar();
+            DataGridView grilla = Formas.Campo<DataGridView>(frm, "dgrid_objetos");
+            Formas.Campo<CheckBox>(frm, "cb_detallado").Checked = true;
+            Formas.Click(frm, "btn_mostrar");
+            Assert.Equal("Subconcepto", grilla.Columns[1].HeaderText);
+            Formas.Campo<CheckBox>(frm, "cb_detallado").Checked = false;
+            Formas.Click(frm, "btn_mostrar");
+            Assert.Equal("Concepto", grilla.Columns[1].HeaderText);
+            frm.Close();
+        }
+
+        [Fact]
         public void OperacionDeOtroPuestoLlegaPorRegistros()
         {
             ctrlCajas ctrl = Crear();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
@@ -110,6 +111,40 @@ namespace BookerPlus.Tests
             DataTable t = new ctrlConsultas().ComparacionOcupaciones(new[] { 2019, 2020 });
             Assert.Equal(2, t.Rows[11]["2019"]);
             Assert.Equal(new[] { 3, 1, 0 }, new[] { 0, 1, 2 }.Select(m => (int)t.Rows[m]["2020"]));
+        }
+
+        static string Encabezados(Form frm) { return string.Join(",", Formas.Campo<DataGridView>(frm, "dgrid_objetos").Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText)); }
+
+        [Fact]
+        public void LaConsultaAleatoriaMuestraLasColumnasDeCadaConsulta()
+        {
+            BaseDePrueba.Crear();
+            frm_ConsultasInternas frm = new frm_ConsultasInternas();
+            frm.Show();
+            TextBox txt = Formas.Campo<TextBox>(frm, "txt_descripcion");
+            // Return typed in the query box: a WM_CHAR through the box's own WndProc.
+            Action enter = () => typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(txt, new object[] { Message.Create(txt.Handle, 0x102, (IntPtr)13, IntPtr.Zero) });
+            txt.Text = "SELECT id_caja, COUNT(*) AS cantidad FROM OPERACIONES GROUP BY id_caja";
+            enter();
+            Assert.Equal("id_caja,cantidad", Encabezados(frm));
+            Formas.Click(frm, "btn_registros");
+            enter();
+            Assert.Equal("ocupacion,reserva,operacion,venta,lugar,A,M,B,id", Encabezados(frm));
+            frm.Close();
+        }
+
+        [Fact]
+        public void LaComparacionAnualEncabezaElAnioElegido()
+        {
+            BaseDePrueba.Crear();
+            frm_consultaCompOcupaciones frm = new frm_consultaCompOcupaciones();
+            frm.Show();
+            Formas.Esperar();
+            Assert.Equal("Mes," + (Hoy.Year - 1) + "," + Hoy.Year, Encabezados(frm));
+            Formas.Campo<NumericUpDown>(frm, "nud_anio").Value = Hoy.Year + 1;
+            Formas.Click(frm, "btn_comparar");
+            Assert.Equal("Mes," + (Hoy.Year - 1) + "," + (Hoy.Year + 1), Encabezados(frm));
+            frm.Close();
         }
 
         [Fact]
