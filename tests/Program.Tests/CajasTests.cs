@@ -81,8 +81,8 @@ namespace BookerPlus.Tests
         {
             ctrlCajas ctrl = Crear();
             cReserva r = BaseDePrueba.Reservar(1, DateTime.Today, 2, BaseDePrueba.Unidad("101"));
-            ctrl.GuardarOperacion(null, new cPago(null, new ctrlFormasDePagos().DevolverLista().First(f => f.ID() == Efectivo), cConfiguracion.SubconceptoPago,
-                700, "", DateTime.Now, true, false, null, new ctrlReservas().EstadiaParaPago(r), null, 0));
+            cFormaDePago efectivo = new ctrlFormasDePagos().DevolverLista().First(f => f.ID() == Efectivo);
+            ctrl.GuardarOperacion(null, new cPago(null, efectivo, cConfiguracion.SubconceptoACuenta, 700, "", DateTime.Now, true, false, null, new ctrlReservas().EstadiaParaPago(r), null, 0));
             Entrar(ctrl, true, Efectivo, 1000);
             cCaja caja = ctrl.TraerCajaActual();
             frm_caja.AbrirFormulario(caja);
@@ -92,6 +92,12 @@ namespace BookerPlus.Tests
             Assert.Contains("700", celdas);
             Assert.Contains("1000", celdas);
             frm.Close();
+            // So does the summary of the money on account, as Frm_index.tsm_plataAcuenta_Click opens it.
+            ctrl.GuardarOperacion(null, new cOperacion(null, efectivo, cConfiguracion.SubconceptoACuenta, 40, "", DateTime.Now, true, false, null, null));
+            frm_consultaBase resumen = new frm_consultaBase(ctrl.ResumenDePagosACuenta(), "A cuenta");
+            resumen.Show();
+            Assert.Contains("40", Formas.Celdas(Formas.Campo<DataGridView>(resumen, "dgrid_objetos")));
+            resumen.Close();
         }
 
         [Fact]
