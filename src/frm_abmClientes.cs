@@ -195,7 +195,7 @@ namespace BookerPlus
                         Excel._Worksheet _Worksheet;
                         ctrlReservas cr = new ctrlReservas();
                         string mails = "";
-                        appExcel = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                        appExcel = new Excel.Application();
                         appExcel.Visible = true;
                         _Workbook = appExcel.Workbooks.Add(System.Reflection.Missing.Value);
                         // Row 1 holds the headers, so data rows start at 2.

@@ -244,6 +244,15 @@ namespace BookerPlus
 
         private void btn_exportarAExcel_Click(object sender, EventArgs e)
         {
+            Microsoft.Office.Interop.Excel.Application aplicacion = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel._Worksheet hoja_trabajo = (Microsoft.Office.Interop.Excel._Worksheet)aplicacion.Workbooks.Add().ActiveSheet;
+            foreach (DataGridViewColumn lblTituloColumna in dgrid_objetos.Columns)
+                hoja_trabajo.Cells[1, lblTituloColumna.Index + 1] = lblTituloColumna.Name;
+            foreach (DataGridViewRow Fila in dgrid_objetos.Rows)
+                for (int i = 0; i < dgrid_objetos.Columns.Count; i++)
+                    hoja_trabajo.Cells[Fila.Index + 2, i + 1] = Fila.Cells[i].Value;
+            aplicacion.Visible = true;
+            aplicacion.UserControl = true;
         }
 
         private void p_fechas_Paint(object sender, PaintEventArgs e)

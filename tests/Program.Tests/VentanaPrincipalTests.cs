@@ -3,6 +3,7 @@ using CONTROLADORA;
 using CONTROLES;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,6 +52,16 @@ namespace BookerPlus.Tests
             Campo<Panel>(f, "p_reservas").Visible = true;
             grilla.CambiarOcupaciones();
             return f;
+        }
+
+        /// <summary>The menu item reached through the texts of the main menu's items, its top menu enabled as the login enables it.</summary>
+        static ToolStripMenuItem Item(Form f, params string[] ruta)
+        {
+            ToolStripMenuItem item = Campo<MenuStrip>(f, "ms_menu").Items.OfType<ToolStripMenuItem>().Single(i => i.Text == ruta[0]);
+            item.Enabled = true;
+            foreach (string texto in ruta.Skip(1))
+                item = item.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == texto);
+            return item;
         }
 
         static cUsuario Usuario(int dni, string pin, cPermiso permiso)
@@ -220,6 +231,43 @@ namespace BookerPlus.Tests
             foreach (ToolStripMenuItem item in Campo<MenuStrip>(f, "ms_menu").Items.OfType<ToolStripMenuItem>().ToList()) recorrer(item);
             Assert.Empty(errores);
             Assert.Empty(sinPantalla);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void LasExportacionesDeConceptosYDeClientesEscribenSusFilasEnElLibro()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            new ctrlCajas().GuardarOperacion(null, new cOperacion(null, new ctrlFormasDePagos().DevolverLista()[0], cConfiguracion.SubconceptoPago, 1500, "", DateTime.Today, true, false, null, null));
+            cReserva r = new cReserva { Desde = DateTime.Today.AddDays(1), Hasta = DateTime.Today.AddDays(3), Origen = new ctrlOrigenes().DevolverLista()[0] };
+            r.Estadias(new cEstadiaCompleja(Unidad("101"), r.Desde, r.Hasta, "", 2000, 2, null, null, false));
+            cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
+            ctrlRegistros.AgregarRegistro(new ctrlProcesosReserva().CrearReserva(r, null, new cCliente(30111222, "Ana Sosa", "", "", "", "ana@hotel.example", loc, "", DateTime.Today, "")));
+            Form f = Ventana();
+            // The Excel stand-in prints the path of the CSV it writes.
+            StringWriter salida = new StringWriter();
+            TextWriter consola = Console.Out;
+            Console.SetOut(salida);
+            Func<string[]> libro = () => File.ReadAllLines(salida.ToString().Split('\n').Last(l => l.Trim().EndsWith(".csv")).Trim());
+            try
+            {
+                Item(f, "Caja", "Consultas por", "Conceptos y subconceptos").PerformClick();
+                frm_consultaConceptos conceptos = Application.OpenForms.OfType<frm_consultaConceptos>().Single();
+                Esperar();
+                conceptos.cb_conceptos.SelectedItem = conceptos.cb_conceptos.Items.Cast<cConcepto>().First(c => c.Descripcion == "Alojamiento");
+                Click(conceptos, "btn_buscar");
+                Click(conceptos, "btn_exportarAExcel");
+                Assert.Contains(",Alojamiento,Pago,Efectivo,1500,True,", libro().Skip(1).Single());
+                conceptos.Close();
+
+                Item(f, "Clientes").PerformClick();
+                frm_abmClientes clientes = Application.OpenForms.OfType<frm_abmClientes>().Single();
+                ConDialogos(() => Click(clientes, "btn_exportarExcel"), d => { if (d is frm_eleccionFechas) Click(d, "btn_guardar"); return d is frm_eleccionFechas; });
+                Assert.Equal(new[] { "Nombre,Mail", "Ana Sosa,ana@hotel.example" }, libro());
+                clientes.Close();
+            }
+            finally { Console.SetOut(consola); }
             f.Dispose();
         }
     }
