@@ -59,6 +59,11 @@ namespace BookerPlus
             frm_abmInterfaces frm = frm_abmInterfaces.AbrirForm();
             frm.Show();
         }
+        private void tsm_abmMucamas_Click(object sender, EventArgs e)
+        {
+            frm_abmMucamas frm = frm_abmMucamas.AbrirForm();
+            frm.Show();
+        }
         private void tsm_Servicios_Click(object sender, EventArgs e)
         {
             frm_abmServicios frm = frm_abmServicios.AbrirForm();

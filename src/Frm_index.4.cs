@@ -100,6 +100,7 @@ namespace BookerPlus
             this.tsm_abmUsuarios = new System.Windows.Forms.ToolStripMenuItem();
             this.tsm_Permisos = new System.Windows.Forms.ToolStripMenuItem();
             this.tsm_Interfaces = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsm_abmMucamas = new System.Windows.Forms.ToolStripMenuItem();
             this.tsm_localidades = new System.Windows.Forms.ToolStripMenuItem();
             
             this.ts_clientes = new System.Windows.Forms.ToolStripMenuItem();
@@ -371,6 +372,7 @@ namespace BookerPlus
             this.tsm_abmUsuarios,
             this.tsm_Permisos,
             this.tsm_Interfaces,
+            this.tsm_abmMucamas,
             this.tsm_localidades});
             this.ts_usuarios.Enabled = false;
             this.ts_usuarios.ForeColor = System.Drawing.Color.WhiteSmoke;
@@ -410,8 +412,14 @@ namespace BookerPlus
             this.tsm_Interfaces.Name = "tsm_Interfaces";
             this.tsm_Interfaces.Size = new System.Drawing.Size(188, 38);
             this.tsm_Interfaces.Text = "Interfaces";
-            this.tsm_Interfaces.Visible = false;
             this.tsm_Interfaces.Click += new System.EventHandler(this.tsm_Interfaces_Click);
+            //
+            // tsm_abmMucamas
+            //
+            this.tsm_abmMucamas.Name = "tsm_abmMucamas";
+            this.tsm_abmMucamas.Size = new System.Drawing.Size(188, 38);
+            this.tsm_abmMucamas.Text = "Mucamas";
+            this.tsm_abmMucamas.Click += new System.EventHandler(this.tsm_abmMucamas_Click);
             //
             // tsm_localidades
             //
@@ -612,7 +620,6 @@ namespace BookerPlus
             this.tsm_configInmobiliaria.Padding = new System.Windows.Forms.Padding(0);
             this.tsm_configInmobiliaria.Size = new System.Drawing.Size(292, 36);
             this.tsm_configInmobiliaria.Text = "Información de la inmobiliaria";
-            this.tsm_configInmobiliaria.Visible = false;
             this.tsm_configInmobiliaria.Click += new System.EventHandler(this.tsm_configInmobiliaria_Click);
             // 
             // tsm_configSistema

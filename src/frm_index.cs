@@ -38,6 +38,7 @@ namespace BookerPlus
         private ToolStripMenuItem tsm_estados;
         private ToolStripMenuItem tsm_Permisos;
         private ToolStripMenuItem tsm_Interfaces;
+        private ToolStripMenuItem tsm_abmMucamas;
         private ToolStripMenuItem ts_bancarias;
         private ToolStripMenuItem tsm_bancos;
         private ToolStripMenuItem tsm_cuentas;

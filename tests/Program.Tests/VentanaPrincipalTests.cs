@@ -235,6 +235,23 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void LaInmobiliariaLasInterfacesYLasMucamasSeAbrenDesdeSusMenus()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            Form f = Ventana();
+            foreach (var (menu, texto, tipo) in new[] { ("Configuración", "Información de la inmobiliaria", typeof(frm_configInmobiliaria)),
+                                                       ("Usuarios", "Interfaces", typeof(frm_abmInterfaces)), ("Usuarios", "Mucamas", typeof(frm_abmMucamas)) })
+            {
+                ToolStripMenuItem item = Item(f, menu, texto);
+                Assert.True(item.Available, texto);
+                item.PerformClick();
+                Application.OpenForms.Cast<Form>().Single(a => a.GetType() == tipo).Close();
+            }
+            f.Dispose();
+        }
+
+        [Fact]
         public void LasExportacionesDeConceptosYDeClientesEscribenSusFilasEnElLibro()
         {
             BaseDePrueba.Crear();
