@@ -377,10 +377,12 @@ namespace CONTROLADORA
 
         /// <summary>
         /// After a pending deposit was saved again as received (ctrlCajas.GuardarOperacion under its number):
-        /// the payments are read again, the booking is confirmed (unless cancelled) and the legend is mailed.
+        /// the deposit given is received, the payments are read again, the booking is confirmed (unless
+        /// cancelled) and the legend is mailed.
         /// </summary>
         public cRegistro ConfirmacionDeSenia(cReserva reserva, cSenia senia, cUsuario usuarioMail)
         {
+            senia.Pendiente = false;
             CargarPagos(reserva);
             if (!reserva.Estado.Cancelada && cConfiguracion.EstadoConfirmada != null) ModificarEstado(reserva, cConfiguracion.EstadoConfirmada);
             new ctrlProcesosReserva().EnviarMail(reserva, usuarioMail);

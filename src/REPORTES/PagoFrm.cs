@@ -11,7 +11,7 @@ namespace REPORTES
         public PagoFrm(cPago pago, cReserva reserva)
         {
             cSenia senia = pago as cSenia;
-            int i = reserva.Pagos().IndexOf(pago);
+            int i = reserva.Pagos().FindIndex(p => p.ID() == pago.ID());
             IEnumerable<cPago> hastaEste = i < 0 ? reserva.Pagos().Concat(new[] { pago }) : reserva.Pagos().Take(i + 1);
             decimal total = reserva.TotalEstadia() + reserva.TotalVentas();
             decimal saldo = total - hastaEste.Where(p => !(p is cSenia && ((cSenia)p).Pendiente)).Sum(p => p.ImporteConSigno());

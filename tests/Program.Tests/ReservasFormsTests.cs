@@ -112,6 +112,9 @@ namespace BookerPlus.Tests
             // The pending deposit is confirmed (it counts from then on), then a payment is made.
             Campo<DataGridView>(frm, "dgrid_pagos").CurrentCell = Campo<DataGridView>(frm, "dgrid_pagos").Rows[0].Cells[1];
             Assert.Single(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_confirmarSenia").PerformClick()));
+            // Its receipt: the deposit received, counted once.
+            Assert.Equal(string.Format("Importe: $ {0:N2}\nTotal de la reserva: $ {1:N2}    Saldo restante: $ {2:N2}", 2000, 6000, 4000),
+                         Campo<Label>(Application.OpenForms.OfType<REPORTES.PagoFrm>().Single(), "lbl_totales").Text);
             frm.ActualizarDatos();
             Assert.Equal(new[] { "6000", "0", "0", "2000", "4000" }, Totales(frm));
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
