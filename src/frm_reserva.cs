@@ -627,15 +627,15 @@ namespace BookerPlus
                     senia.Ocupacion(_ctrl.EstadiaParaPago(_obj));
                     MetodoDeActualizacion.Actualizar(null);
                     MetodoDeActualizacion.Actualizar(ctrl.GuardarOperacion(null, senia));
-                    ActualizarGrilla(_obj.Pagos());
-                    // The grid is refreshed before NuevaSenia. The totals and the occupancy panel
-                    // are updated only when NuevaSenia returns true.
+                    // The grid is refreshed after NuevaSenia adds the deposit. The totals and the
+                    // occupancy panel are updated only when NuevaSenia returns true.
                     if (_ctrl.NuevaSenia(_obj, senia, (CLASES.cUsuario)seleccion.ObjetoSeleccionado))
                     {
                         MostrarResultados();
                         CONTROLES.ctrlPanelContenedorOcupaciones cpanel = CONTROLES.ctrlPanelContenedorOcupaciones.Activa();
                         cpanel.RepintarOcupaciones(this.Reserva);
                     }
+                    ActualizarGrilla(_obj.Pagos());
                 }
             }
             catch (Exception ex)

@@ -127,6 +127,20 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void UnaSeniaNuevaSeListaEnLaGrillaDePagosEnSeguida()
+        {
+            Preparar();
+            frm_reserva frm = Abrir(NuevaReserva(DateTime.Today.AddDays(10), 3, null));
+            Assert.Empty(Formas.ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick(), f =>
+            {
+                if (f is frm_opeSenia se) { Campo<TextBox>(se, "txt_importe").Text = "1500"; Click(se, "btn_guardar"); }
+                else Click(f, "btn_aceptar");
+            }));
+            Assert.Equal(1500, ((cSenia)Campo<DataGridView>(frm, "dgrid_pagos").Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Importe);
+            frm.Close();
+        }
+
+        [Fact]
         public void FechasQueChocanConOtraReservaDeLaUnidadSeRechazan()
         {
             Preparar();
