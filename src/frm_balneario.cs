@@ -36,7 +36,7 @@ namespace BookerPlus
                 l.ForeColor = (l.BackColor.R + l.BackColor.G + l.BackColor.B) / 3 < 140 ? Color.WhiteSmoke : Color.Black;
                 flp_lugares.Controls.Add(l);
             }
-            lbl_resumen.Text = "Ocupados: " + estadias.Select(x => x.Lugar.ID()).Distinct().Count() + " de " + flp_lugares.Controls.Count;
+            lbl_resumen.Text = "Ocupados: " + new ctrlUnidades().DevolverListaHotel().Count(u => estadias.Exists(x => x.Lugar != null && x.Lugar.ID() == u.ID())) + " de " + flp_lugares.Controls.Count;
         }
     }
 }

@@ -146,6 +146,29 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void ElBalnearioCuentaOcupadasLasUnidadesQueMuestra()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            cUnidad u101 = Unidad("101"), u102 = Unidad("102");
+            Unidad("103");
+            cTipoLugar deptos = new cTipoLugar("Deptos", false, true);
+            new ctrlTiposLugares().Agregar(deptos);
+            cPropietario duenio = new cPropietario(20111222, "Pedro", "", "", "", "", null);
+            new ctrlPropietarios().Agregar(duenio);
+            cUnidadExterna depto = new cUnidadExterna("Depto A", "", 1, null, duenio, "", deptos, null);
+            new ctrlUnidadesExternas().Guardar(null, depto);
+            Reservar(1, DateTime.Today, 2, u101, u102, depto);
+
+            Form f = Ventana();
+            ConDialogos(() => Handler(f, "btn_balneario_Click"), d => { Click(d, "btn_guardar"); return true; });
+            frm_balneario balneario = Application.OpenForms.OfType<frm_balneario>().Single();
+            Assert.Equal("Ocupados: 2 de 3", Campo<Label>(balneario, "lbl_resumen").Text);
+            balneario.Close();
+            f.Dispose();
+        }
+
+        [Fact]
         public void ElLoginConElPinCorrectoHabilitaLosMenusDeSusPermisos()
         {
             BaseDePrueba.Crear();
