@@ -280,11 +280,11 @@ namespace BookerPlus
                     }
 
                     // Collects each distinct reservation type used by a unit condition. Units with
-                    // no condition are ignored.
+                    // no condition or no setup (armado) are ignored.
                     List<cTipoReserva> lista2 = new List<cTipoReserva>();
                     foreach (var item in _ctrlUnidades.DevolverListaHotel())
                     {
-                        if (item.Condicion != null)
+                        if (item.Condicion != null && item.Condicion.TipoReserva != null)
                             if (!lista2.Contains(item.Condicion.TipoReserva))
                                 lista2.Add(item.Condicion.TipoReserva);
                     }

@@ -169,6 +169,25 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void MostrarAgrupaPorArmadoYDejaAfueraLasUnidadesSinArmado()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            cTipoReserva doble = new cTipoReserva("Doble", 0, 1, 2);
+            new ctrlTiposReservas().Guardar(null, doble);
+            new ctrlUnidades().Guardar(null, new cUnidad("101", "", 1, doble, new ctrlTiposLugares().DevolverLista()[0], null));
+            Unidad("102");
+
+            Form f = Ventana();
+            List<string> mensajes = new List<string>();
+            ConDialogos(() => Handler(f, "tsm_mostrar_MouseEnter"), d => { mensajes.Add(((frm_confirmacion)d).Argumento); return false; });
+            Assert.Empty(mensajes);
+            ToolStripMenuItem agrupados = Campo<ToolStripMenuItem>(f, "tsm_mostrar").DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Agrupados");
+            Assert.Equal(new[] { "G-Doble" }, agrupados.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+            f.Dispose();
+        }
+
+        [Fact]
         public void ElLoginConElPinCorrectoHabilitaLosMenusDeSusPermisos()
         {
             BaseDePrueba.Crear();
