@@ -56,10 +56,12 @@ namespace BookerPlus
             // btn_guardar
             // 
             this.btn_guardar.Location = new System.Drawing.Point(189, 13);
+            this.btn_guardar.Size = new System.Drawing.Size(110, 31);
             // 
             // btn_cancelar
             // 
             this.btn_cancelar.Location = new System.Drawing.Point(305, 13);
+            this.btn_cancelar.Size = new System.Drawing.Size(110, 31);
             this.p_datosSuperior.Controls.Add(this.lbl_argumento);
             this.p_datosSuperior.Controls.Add(this.dtp_dia);
             this.p_datosSuperior.Controls.Add(this.l_caja);
@@ -154,6 +156,7 @@ namespace BookerPlus
             this.rb_ingreso.Font = new System.Drawing.Font("Segoe UI Light", 13F);
             this.rb_ingreso.Location = new System.Drawing.Point(84, 82);
             this.rb_ingreso.Name = "rb_ingreso";
+            this.rb_ingreso.Size = new System.Drawing.Size(83, 29);
             this.rb_ingreso.TabIndex = 104;
             this.rb_ingreso.TabStop = true;
             this.rb_ingreso.Text = "Ingreso";
@@ -166,6 +169,7 @@ namespace BookerPlus
             this.rb_egreso.Font = new System.Drawing.Font("Segoe UI Light", 13F);
             this.rb_egreso.Location = new System.Drawing.Point(179, 82);
             this.rb_egreso.Name = "rb_egreso";
+            this.rb_egreso.Size = new System.Drawing.Size(78, 29);
             this.rb_egreso.TabIndex = 105;
             this.rb_egreso.TabStop = true;
             this.rb_egreso.Text = "Egreso";
@@ -354,7 +358,7 @@ namespace BookerPlus
             // 
             // frm_opeBase
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            // No AutoScaleDimensions here: the derived designers set it, and Mono scales the whole form again at each form that sets it.
             this.ClientSize = new System.Drawing.Size(431, 553);
             this.Name = "frm_opeBase";
             this.Text = "Operación";

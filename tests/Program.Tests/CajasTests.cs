@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CLASES;
@@ -98,6 +99,25 @@ namespace BookerPlus.Tests
             resumen.Show();
             Assert.Contains("40", Formas.Celdas(Formas.Campo<DataGridView>(resumen, "dgrid_objetos")));
             resumen.Close();
+        }
+
+        [Fact]
+        public void NuevoDeLaCajaMuestraSusCamposYGuardaElImporteTecleado()
+        {
+            // Caja › Ver actual › Nuevo, as the main window and frm_caja open it.
+            cCaja caja = Crear().TraerCajaActual();
+            frm_caja.AbrirFormulario(caja);
+            Form frm = CONTROLES.ctrlFormsCajas.Activa().BuscarForm(caja);
+            List<string> tapados = null;
+            Formas.ConDialogos(() => Formas.Click(frm, "btn_agregar"), f =>
+            {
+                tapados = Formas.Tapados(f);
+                Formas.Escribir(Formas.Campo<TextBox>(f, "txt_importe"), "1500");
+                Formas.Click(f, "btn_guardar");
+            });
+            frm.Close();
+            Assert.Equal(1500, caja.Operaciones().Single().Importe);
+            Assert.Empty(tapados);
         }
 
         [Fact]

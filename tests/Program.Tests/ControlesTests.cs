@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using CLASES;
 using CONTROLES;
@@ -11,14 +10,6 @@ namespace BookerPlus.Tests
 {
     public class ControlesTests
     {
-        // Types each character as a keyboard does: a WM_CHAR message through the control's own WndProc.
-        static void Teclear(Control txt, string teclas)
-        {
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (char c in teclas)
-                wndProc.Invoke(txt, new object[] { Message.Create(txt.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
-        }
-
         // Shows the dialog modally and, once it is on screen, answers it with accion.
         static void Responder(Form frm, Action accion)
         {

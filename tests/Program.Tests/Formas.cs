@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,6 +30,50 @@ namespace BookerPlus.Tests
         }
 
         public static void Esperar() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
+
+        /// <summary>
+        /// What a user would find hidden in frm: each control shown that runs out of its panel, and each pair
+        /// of fields (boxes, lists, options, buttons) that overlap.
+        /// </summary>
+        public static List<string> Tapados(Form frm)
+        {
+            List<string> tapados = new List<string>();
+            List<Control> campos = new List<Control>();
+            Action<Control> ver = null;
+            ver = p =>
+            {
+                foreach (Control c in p.Controls.Cast<Control>().Where(c => c.Visible))
+                {
+                    if (!p.ClientRectangle.Contains(c.Bounds)) tapados.Add(c.Name + " sale de " + p.Name);
+                    if (c is Panel) ver(c); else if (!(c is Label)) campos.Add(c);
+                }
+            };
+            ver(frm);
+            foreach (Control a in campos)
+                foreach (Control b in campos.Skip(campos.IndexOf(a) + 1))
+                    if (a.Parent.RectangleToScreen(a.Bounds).IntersectsWith(b.Parent.RectangleToScreen(b.Bounds))) tapados.Add(a.Name + " y " + b.Name);
+            return tapados;
+        }
+
+        static void Mensaje(Control c, int msg, int wParam, int lParam)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)wParam, (IntPtr)lParam) });
+        }
+
+        /// <summary>Types each character as a keyboard does: a WM_CHAR message through the control's own WndProc.</summary>
+        public static void Teclear(Control c, string teclas) { foreach (char t in teclas) Mensaje(c, 0x102, t, 0); }
+
+        /// <summary>A click of the left button at x of the control's client area, halfway down.</summary>
+        public static void Clic(Control c, int x) { Mensaje(c, 0x201, 1, (c.ClientSize.Height / 2 << 16) | x); Mensaje(c, 0x202, 0, (c.ClientSize.Height / 2 << 16) | x); }
+
+        /// <summary>Types texto into the box as a user does: a click at the right end of what shows of it (where its number stands), then the keys.</summary>
+        public static void Escribir(TextBox caja, string texto)
+        {
+            Rectangle vista = caja.RectangleToScreen(caja.ClientRectangle);
+            for (Control p = caja.Parent; p != null; p = p.Parent) vista.Intersect(p.RectangleToScreen(p.ClientRectangle));
+            Clic(caja, caja.PointToClient(new Point(vista.Right - 3, 0)).X);
+            Teclear(caja, texto);
+        }
 
         /// <summary>
         /// Runs accion while answering the modal dialogs it opens: messages (kept, answered Sí), the list of

@@ -13,19 +13,22 @@ namespace BookerPlus.Tests
     {
         /// <summary>
         /// Runs accion answering the dialogs it opens: messages (kept, answered Sí), the stay dialog
-        /// (next free unit, 3000), the deposit dialog (as it is), the payment dialog (1000), a
-        /// selection (the first row).
+        /// (next free unit, 3000), the deposit dialog (as it is; a new one 500, typed), the payment
+        /// dialog (1000, typed), a selection (the first row). What the operation dialogs hide goes to _tapados.
         /// </summary>
         static List<string> ConDialogos(Action accion)
         {
             return Formas.ConDialogos(accion, f =>
             {
+                if (f is frm_opeBase ope) _tapados.AddRange(Tapados(ope));
                 if (f is frm_incluirEstadiaCompleja ec) { Campo<TextBox>(ec, "txt_importe").Text = "3000"; Click(ec, "btn_guardar"); }
-                else if (f is frm_opeSenia se) Click(se, "btn_guardar");
-                else if (f is frm_opePago p) { Campo<TextBox>(p, "txt_importe").Text = "1000"; Click(p, "btn_guardar"); }
+                else if (f is frm_opeSenia se) { if (se.OperacionVieja == null) Escribir(Campo<TextBox>(se, "txt_importe"), "500"); Click(se, "btn_guardar"); }
+                else if (f is frm_opePago p) { Escribir(Campo<TextBox>(p, "txt_importe"), "1000"); Click(p, "btn_guardar"); }
                 else if (f is frm_seleccion sel) Click(sel, "btn_aceptar");
             });
         }
+
+        static List<string> _tapados;
 
         static cCliente _cliente;
 
@@ -33,6 +36,7 @@ namespace BookerPlus.Tests
         static void Preparar()
         {
             BaseDePrueba.Crear();
+            _tapados = new List<string>();
             ctrlLocalidades loc = new ctrlLocalidades();
             cLocalidad localidad = loc.ListaParaComboBox(loc.DevolverListaProvincias()[0]).First(l => l.ID() != -1);
             new ctrlUsuarios().Guardar(null, new cUsuario(1, "Ana", "", "", "", "", localidad, new ctrlPermisos().DevolverLista().First(p => p.Nombre == "Administrador"),
@@ -74,7 +78,8 @@ namespace BookerPlus.Tests
             {
                 frm_paso3operacion paso3 = Application.OpenForms.OfType<frm_paso3operacion>().Single();
                 Esperar();
-                Campo<TextBox>(paso3, "txt_importe").Text = senia;
+                _tapados.AddRange(Tapados(paso3));
+                Escribir(Campo<TextBox>(paso3, "txt_importe"), senia);
                 Assert.Empty(ConDialogos(() => Campo<Button>(paso3, "btn_guardar").PerformClick()));
                 Assert.False(paso3.Visible);
             }
@@ -117,12 +122,15 @@ namespace BookerPlus.Tests
                          Campo<Label>(Application.OpenForms.OfType<REPORTES.PagoFrm>().Single(), "lbl_totales").Text);
             frm.ActualizarDatos();
             Assert.Equal(new[] { "6000", "0", "0", "2000", "4000" }, Totales(frm));
+            Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick()));
+            Assert.Contains(frm.Reserva.Pagos(), o => o is cSenia && o.Importe == 500);
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
             frm.ActualizarDatos();
-            Assert.Equal(2, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
+            Assert.Equal(3, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
             Assert.Contains("1000", Celdas(Campo<DataGridView>(frm, "dgrid_pagos")));
             Assert.Equal(new[] { "6000", "0", "0", "3000", "3000" }, Totales(frm));
             Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
+            Assert.Empty(_tapados);
             frm.Close();
         }
 
