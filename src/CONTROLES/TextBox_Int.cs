@@ -25,6 +25,8 @@ namespace CONTROLES
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
+            // Under Mono a click right of a right-aligned text can leave the caret past its end, where the key would throw.
+            if (SelectionStart > Text.Length) SelectionStart = Text.Length;
             if (!char.IsControl(e.KeyChar))
             {
                 // Either decimal point is typed as the one of the culture Convert.ToDecimal reads.

@@ -40,6 +40,23 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
+        public void TextBox_DecimalTakesTheKeysAfterAClickRightOfItsNumber()
+        {
+            // The importe box of the operation forms: under Mono some clicks right of its number put the caret past its end.
+            Form frm = new Form();
+            frm.Show();
+            for (int x = 1; x < 8; x++)
+            {
+                TextBox_Decimal txt = new TextBox_Decimal { Text = "0", TextAlign = HorizontalAlignment.Right, Width = 191, Font = new System.Drawing.Font("Segoe UI Light", 13F) };
+                frm.Controls.Add(txt);
+                Clic(txt, txt.ClientSize.Width - x);
+                Teclear(txt, "5");
+                Assert.Equal(5, Convert.ToDecimal(txt.Text));
+            }
+            frm.Close();
+        }
+
+        [Fact]
         public void ConfirmacionReportsYesThenNo()
         {
             frm_confirmacion frm = new frm_confirmacion("Confirmación", "¿Está seguro?", false);
