@@ -74,6 +74,7 @@ namespace BookerPlus
 
         private void ActualizarTiposCuentas(List<cTipoCuenta> _lista)
         {
+            cb_tiposCuentas.DataSource = null;
             bs_tiposCuentas.ResetBindings(false);
             bs_tiposCuentas.DataSource = _lista;
             cb_tiposCuentas.DataSource = bs_tiposCuentas;
@@ -90,6 +91,7 @@ namespace BookerPlus
 
         private void ActualizarPropietarios(List<cPropietario> _lista)
         {
+            cb_propietarios.DataSource = null;
             bs_propietarios.ResetBindings(false);
             bs_propietarios.DataSource = _lista;
             cb_propietarios.DataSource = bs_propietarios;

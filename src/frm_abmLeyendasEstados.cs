@@ -46,6 +46,7 @@ namespace BookerPlus
         }
         private void ActualizarCB(List<CLASES.cFormaDePago> lista)
         {
+            cb_formasPagos.DataSource = null;
             bs_formasPagos.ResetBindings(true);
             bs_formasPagos.DataSource = lista;
             cb_formasPagos.DataSource = bs_formasPagos;

@@ -55,17 +55,36 @@ namespace BookerPlus.Tests
             frm.Show();
             Application.DoEvents();
             DataGridView grilla = Campo<DataGridView>(frm, "dgrid_objetos");
-            ConDialogos(() =>
+            // "Nuevo tipo de cuenta..." and "Nuevo propietario..." open their screen once; what it adds is picked.
+            List<string> abiertos = new List<string>();
+            Formas.ConDialogos(() =>
             {
                 Click(frm, "btn_agregar");
                 Campo<TextBox>(frm, "txt_titular").Text = "Ana Gómez";
                 Campo<TextBox>(frm, "txt_cbu").Text = "0070001";
+                foreach (string combo in new[] { "cb_tiposCuentas", "cb_propietarios" })
+                    Campo<ComboBox>(frm, combo).SelectedIndex = Campo<ComboBox>(frm, combo).Items.Count - 1;
                 Click(frm, "btn_guardar");
+            }, d =>
+            {
+                string combo = d is frm_abmTiposCuentas ? "cb_tiposCuentas" : "cb_propietarios";
+                abiertos.Add(combo);
+                if (abiertos.Count(c => c == combo) > 1) Campo<ComboBox>(frm, combo).DataSource = null; // ends the loop
+                else
+                {
+                    Click(d, "btn_agregar");
+                    if (d is frm_abmPropietarios) Campo<TextBox>(d, "txt_dni").Text = "20333444";
+                    Campo<TextBox>(d, "txt_nombre").Text = d is frm_abmPropietarios ? "Pedro Ruiz" : "Plazo fijo";
+                    Click(d, "btn_guardar");
+                }
+                d.Close();
             });
+            Assert.Equal(new[] { "cb_tiposCuentas", "cb_propietarios" }, abiertos);
             cCuenta cuenta = new ctrlCuentas().DevolverLista().Single();
             Assert.Equal("Galicia", cuenta.oBanco().Nombre);
             Assert.Equal(7, cuenta.oSucursal().Numero);
-            Assert.Equal(30111222, cuenta.oPropietario().DNI);
+            Assert.Equal("Plazo fijo", cuenta.oTipoCuenta().Nombre);
+            Assert.Equal(20333444, cuenta.oPropietario().DNI);
             Assert.Equal(1, grilla.Rows.Count);
 
             // An account with a contract cannot be deleted: the form offers to deactivate it.

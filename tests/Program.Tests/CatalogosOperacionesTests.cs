@@ -36,6 +36,13 @@ namespace BookerPlus.Tests
             return frm;
         }
 
+        /// <summary>The forms of payment screen is for a user allowed to manage operations.</summary>
+        static void EntraAdmin()
+        {
+            cConfiguracion.UsuarioLogueado = new cUsuario(1, "Admin", "", "", "", "", null,
+                new cPermiso("Administrador", true, true, true, true, true, true, true, true, true, true, true, true), "", null, "");
+        }
+
         static object Valor(string sql, params object[] p) { return cDatos.Escalar(sql, p); }
 
         [Fact]
@@ -58,8 +65,7 @@ namespace BookerPlus.Tests
         public void UnaFormaDePagoNuevaNoPisaLaQueSeVeAlAbrir()
         {
             BaseDePrueba.Crear();
-            cConfiguracion.UsuarioLogueado = new cUsuario(1, "Admin", "", "", "", "", null,
-                new cPermiso("Administrador", true, true, true, true, true, true, true, true, true, true, true, true), "", null, "");
+            EntraAdmin();
             frm_abmFormasDePago frm = Abrir(frm_abmFormasDePago.AbrirForm);
             Click(frm, "btn_agregar");
             Campo<TextBox>(frm, "txt_nombre").Text = "Cheque";
@@ -75,6 +81,7 @@ namespace BookerPlus.Tests
         public void EstadosYLeyendasSeGuardanDesdeSusPantallas()
         {
             BaseDePrueba.Crear();
+            EntraAdmin();
             frm_abmEstados estados = Abrir(frm_abmEstados.AbrirForm);
             Click(estados, "btn_agregar");
             Campo<TextBox>(estados, "txt_nombre").Text = "";
@@ -90,7 +97,16 @@ namespace BookerPlus.Tests
             frm_abmLeyendasEstados leyendas = Abrir(frm_abmLeyendasEstados.AbrirForm);
             Click(leyendas, "btn_agregar");
             Campo<ComboBox>(leyendas, "cb_estados").Text = "Seña pedida";
-            Campo<ComboBox>(leyendas, "cb_formasPagos").Text = "Transferencia";
+            // "Nueva forma de pago..." opens its screen once; the new one is picked.
+            ComboBox formas = Campo<ComboBox>(leyendas, "cb_formasPagos");
+            int abiertas = 0;
+            ConDialogos(() => formas.SelectedIndex = formas.Items.Count - 1, d =>
+            {
+                if (++abiertas > 1) formas.DataSource = null; // ends the loop
+                else { Formas.Click(d, "btn_agregar"); Campo<TextBox>(d, "txt_nombre").Text = "Cheque"; Formas.Click(d, "btn_guardar"); }
+                d.Close();
+            });
+            Assert.Equal(1, abiertas);
             Campo<TextBox>(leyendas, "txt_leyTitulo").Text = "Datos para la seña";
             Campo<CheckBox>(leyendas, "cb_predefinido").Checked = true;
             Click(leyendas, "btn_guardar");
@@ -104,6 +120,7 @@ namespace BookerPlus.Tests
             // A booking that reaches the state is offered the state's predefined legend.
             cReserva reserva = new cReserva { Estado = new ctrlEstados().DevolverLista().Find(e => e.Nombre == "Seña pedida") };
             Assert.Equal("Datos para la seña", new ctrlLeyendas().LeyendaCorrespondiente(reserva).Titulo);
+            Assert.Equal("Cheque", Valor("SELECT f.nombre FROM LEYENDAS l, FORMAS_PAGO f WHERE l.id_forma_pago = f.id_forma_pago"));
             Assert.Equal(new[] { "Cómo llegar" }, new ctrlLeyendas().DevolverListaParticulares().Select(l => l.Titulo));
         }
 
