@@ -48,6 +48,7 @@ namespace BookerPlus
 
         private void ActualizarGrilla(List<cSubconcepto> _lista)
         {
+            dgrid_subconceptos.DataSource = null;
             // A BindingSource ignores a DataSource set to the same list it already holds, as
             // happens with _subconceptos after Add or Remove, so this reset is what makes the grid
             // show the change.

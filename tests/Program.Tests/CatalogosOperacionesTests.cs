@@ -55,10 +55,20 @@ namespace BookerPlus.Tests
             Assert.Equal(new[] { "Ingrese la descripción del concepto." }, Click(frm, "btn_guardar"));
             Campo<TextBox>(frm, "txt_descripcion").Text = "Expensas";
             Campo<CheckBox>(frm, "cb_egreso").Checked = true;
-            Click(frm, "btn_agregarSubconcepto", d => { Campo<TextBox>(d, "txt_descripcion").Text = "Agua"; Formas.Click(d, "btn_guardar"); });
+            foreach (string sub in new[] { "Agua", "Luz" })
+                Click(frm, "btn_agregarSubconcepto", d => { Campo<TextBox>(d, "txt_descripcion").Text = sub; Formas.Click(d, "btn_guardar"); });
+            Assert.Empty(Click(frm, "btn_guardar"));
+            Assert.Equal("Expensas", Valor("SELECT c.descripcion FROM CONCEPTOS c, SUBCONCEPTOS s WHERE s.id_concepto = c.id_concepto AND s.descripcion = 'Agua'"));
+
+            // The saved concept's last subconcept is deleted; the concept is saved and left.
+            Elegir(frm, o => ((cConcepto)o).Descripcion == "Expensas");
+            Click(frm, "btn_modificar");
+            DataGridView subconceptos = Campo<DataGridView>(frm, "dgrid_subconceptos");
+            subconceptos.CurrentCell = subconceptos.Rows[1].Cells[0];
+            Assert.Empty(Click(frm, "btn_eliminarSubconcepto"));
             Assert.Empty(Click(frm, "btn_guardar"));
             frm.Close();
-            Assert.Equal("Expensas", Valor("SELECT c.descripcion FROM CONCEPTOS c, SUBCONCEPTOS s WHERE s.id_concepto = c.id_concepto AND s.descripcion = 'Agua'"));
+            Assert.Equal("Agua", Valor("SELECT descripcion FROM SUBCONCEPTOS WHERE id_concepto = (SELECT id_concepto FROM CONCEPTOS WHERE descripcion = 'Expensas')"));
         }
 
         [Fact]
