@@ -166,6 +166,8 @@ namespace CONTROLADORA
                 Limite(nueva, false);
             }
             if (!nueva.Caja().Operaciones().Contains(nueva)) nueva.Caja().Operaciones().Add(nueva);
+            // A new payment joins its booking's payments here (a deposit, through ctrlReservas.NuevaSenia).
+            if (vieja == null && pago != null && !(pago is cSenia) && pago.Ocupacion() is cEstadia estadia && estadia.Reserva() != null) estadia.Reserva().Pagos().Add(pago);
             return new cRegistro(pago == null ? 0 : pago.NroOcupacion(), 0, id, nueva.Contrato == null ? 0 : nueva.Contrato.ID(), 0, true, false, false);
         }
 

@@ -349,8 +349,7 @@ namespace CONTROLADORA
 
         /// <summary>
         /// The stay a payment of the booking is made for: its first unit, else its first stay. A payment saved
-        /// for it (ctrlCajas.GuardarOperacion) joins the booking's Pagos() only through CargarPagos (or the form
-        /// that adds it); a deposit, through NuevaSenia.
+        /// for it (ctrlCajas.GuardarOperacion) joins the booking's Pagos() there; a deposit, through NuevaSenia.
         /// </summary>
         public cEstadia EstadiaParaPago(cReserva reserva)
         {

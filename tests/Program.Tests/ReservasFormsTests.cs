@@ -125,9 +125,9 @@ namespace BookerPlus.Tests
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick()));
             Assert.Contains(frm.Reserva.Pagos(), o => o is cSenia && o.Importe == 500);
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
-            frm.ActualizarDatos();
             Assert.Equal(3, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
             Assert.Contains("1000", Celdas(Campo<DataGridView>(frm, "dgrid_pagos")));
+            frm.ActualizarDatos();
             Assert.Equal(new[] { "6000", "0", "0", "3000", "3000" }, Totales(frm));
             Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
             Assert.Empty(_tapados);
