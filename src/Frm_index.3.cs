@@ -318,9 +318,12 @@ namespace BookerPlus
             try
             {
                 // Captures the grid panel at its current client size, so only the part laid out in
-                // the panel is saved.
+                // the panel is saved. It is copied from the screen (Mono's DrawToBitmap paints no
+                // child controls), once the panel is painted again over the closed menu.
+                p_reservas.Invalidate(true);
+                Application.DoEvents();
                 Bitmap memoryImage = new Bitmap(p_reservas.Width, p_reservas.Height, PixelFormat.Format32bppArgb);
-                p_reservas.DrawToBitmap(memoryImage, new Rectangle(0, 0, p_reservas.Width, p_reservas.Height));
+                using (Graphics g = Graphics.FromImage(memoryImage)) g.CopyFromScreen(p_reservas.PointToScreen(Point.Empty), Point.Empty, p_reservas.Size);
 
                 System.IO.Stream fileStream;
                 SaveFileDialog saveFileDialog = new SaveFileDialog();

@@ -3,6 +3,7 @@ using CONTROLADORA;
 using CONTROLES;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -327,6 +328,34 @@ namespace BookerPlus.Tests
                 clientes.Close();
             }
             finally { Console.SetOut(consola); }
+        }
+
+        [Fact]
+        public void CapturarImagenGuardaLaGrillaConSusReservas()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            Color estado = Reservar(30111222, DateTime.Today.AddDays(1), 3, Unidad("101")).Estado.Color;
+            Form f = Ventana();
+            // On screen, still behind the trial check: the main window stays hidden and lends its grid to a plain window.
+            Form anfitrion = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty, Size = new Size(1000, 600) };
+            Campo<Panel>(f, "p_reservas").Parent = anfitrion;
+            anfitrion.Show();
+            Esperar();
+            string fichero = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");
+            // The grid's menu opened over the booking; its item closes it before the capture.
+            Label etiqueta = Campo<Panel>(f, "p_contenedorOcupaciones").Controls.OfType<PanelLugar>().SelectMany(p => p.Controls.OfType<PanelOcupacion>()).Single().Etiqueta;
+            Campo<ContextMenuStrip>(f, "cms_opcionesGrilla").Show(etiqueta, Point.Empty);
+            Esperar();
+            Assert.Empty(Formas.ConDialogos(() => Campo<ToolStripMenuItem>(f, "tsm_capturarImagen").PerformClick(), d =>
+            {
+                d.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fichero;
+                ((Button)d.AcceptButton).PerformClick();
+            }));
+            using (Bitmap img = new Bitmap(fichero))
+                Assert.True(Enumerable.Range(0, img.Width * img.Height).Select(i => img.GetPixel(i % img.Width, i / img.Width))
+                    .Count(p => Math.Abs(p.R - estado.R) + Math.Abs(p.G - estado.G) + Math.Abs(p.B - estado.B) < 40) > 300);
+            anfitrion.Dispose();
             f.Dispose();
         }
     }
