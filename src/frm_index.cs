@@ -204,6 +204,15 @@ namespace BookerPlus
             _ctrlConf = confi;
 
             InitializeComponent();
+            // Under Mono a search box in "Buscar reserva" raises no Click of its own, and its drop-down
+            // takes Return as a click on the box: the box's click and Return are handed to it here.
+            PreviewKeyDownEventHandler retorno = (s, e) => e.IsInputKey |= e.KeyCode == Keys.Return;
+            tsm_buscar.DropDown.PreviewKeyDown += retorno;
+            foreach (ToolStripTextBox box in tsm_buscar.DropDownItems)
+            {
+                box.TextBox.Click += (s, e) => tstb_textbox_Click(box, e);
+                box.TextBox.PreviewKeyDown += retorno;
+            }
         }
 
         private void hilo()

@@ -65,6 +65,14 @@ namespace BookerPlus.Tests
             return item;
         }
 
+        /// <summary>Posts a message to the control as Mono's X11 driver posts the user's mouse and keys.</summary>
+        static void Enviar(Control c, int msg, int w, int l = 0)
+        {
+            Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), tipo = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            x.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), tipo, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { c.Handle, Enum.ToObject(tipo, msg), (IntPtr)w, (IntPtr)l });
+        }
+
         static cUsuario Usuario(int dni, string pin, cPermiso permiso)
         {
             cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
@@ -356,6 +364,41 @@ namespace BookerPlus.Tests
                 Assert.True(Enumerable.Range(0, img.Width * img.Height).Select(i => img.GetPixel(i % img.Width, i / img.Width))
                     .Count(p => Math.Abs(p.R - estado.R) + Math.Abs(p.G - estado.G) + Math.Abs(p.B - estado.B) < 40) > 300);
             anfitrion.Dispose();
+            f.Dispose();
+        }
+
+        [Fact]
+        public void BuscarReservaAbreLaReservaPorNumeroYPorNombreDelCliente()
+        {
+            BaseDePrueba.Crear();
+            cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
+            cReserva r1 = Reservar(30111222, DateTime.Today.AddDays(1), 2, Unidad("101")), r2 = Reservar(27444555, DateTime.Today, 3, Unidad("102"));
+            Form f = Ventana();
+            // With the pointer resting on the box: a click in it, the text and Return, as the drop-down gets them under Mono.
+            Func<string, string, cReserva, bool> abre = (caja, texto, r) =>
+            {
+                ToolStripTextBox box = Campo<ToolStripTextBox>(f, caja);
+                Form bucle = new Form();
+                Timer t = new Timer { Interval = 300 };
+                t.Tick += (s, e) =>
+                {
+                    if (bucle.Tag != null) { t.Stop(); bucle.Close(); return; }
+                    Campo<ContextMenuStrip>(f, "cms_opcionesGrilla").Show(Point.Empty);
+                    Campo<ToolStripMenuItem>(f, "tsm_buscar").ShowDropDown();
+                    box.Select();
+                    Enviar(box.TextBox, 0x201, 1, 0x50005);
+                    Enviar(box.TextBox, 0x202, 0, 0x50005);
+                    foreach (char c in texto + "\r") Enviar(box.TextBox, 0x100, char.ToUpper(c));
+                    bucle.Tag = true;
+                };
+                bucle.Shown += (s, e) => t.Start();
+                ConDialogos(() => bucle.ShowDialog(), d => d == bucle);
+                Form reserva = ctrlFormsReservas.Activa().BuscarForm(r);
+                reserva?.Close();
+                return reserva != null;
+            };
+            Assert.True(abre("tstb_nroReserva", r1.ID().ToString(), r1));
+            Assert.True(abre("tstb_nombre", "cliente 27444", r2));
             f.Dispose();
         }
     }
