@@ -42,6 +42,18 @@ namespace BookerPlus.Tests
             return u;
         }
 
+        /// <summary>An external unit "Depto A" of a new place type, with its owner, stored.</summary>
+        public static cUnidadExterna UnidadExterna()
+        {
+            cTipoLugar deptos = new cTipoLugar("Deptos", false, true);
+            new ctrlTiposLugares().Agregar(deptos);
+            cPropietario duenio = new cPropietario(20111222, "Pedro", "", "", "", "", null);
+            new ctrlPropietarios().Agregar(duenio);
+            cUnidadExterna depto = new cUnidadExterna("Depto A", "", 1, null, duenio, "", deptos, null);
+            new ctrlUnidadesExternas().Guardar(null, depto);
+            return depto;
+        }
+
         /// <summary>A booking made as frm_paso1reserva makes it: one stay a unit, with the amount of its nights.</summary>
         public static cReserva Reservar(int dni, DateTime desde, int noches, params cLugar[] lugares)
         {

@@ -76,12 +76,7 @@ namespace BookerPlus.Tests
         public void PorUnidadExternaSumaSuFacturacionSusCobrosYSusOperaciones()
         {
             BaseDePrueba.Crear();
-            cTipoLugar deptos = new cTipoLugar("Deptos", false, true);
-            new ctrlTiposLugares().Agregar(deptos);
-            cPropietario duenio = new cPropietario(20111222, "Pedro", "", "", "", "", null);
-            new ctrlPropietarios().Agregar(duenio);
-            cUnidadExterna depto = new cUnidadExterna("Depto A", "", 1, null, duenio, "", deptos, null);
-            new ctrlUnidadesExternas().Guardar(null, depto);
+            cUnidadExterna depto = BaseDePrueba.UnidadExterna();
             cConcepto inmo = new cConcepto("Inmobiliaria", true, true);
             new ctrlConceptos().Guardar(null, inmo);
             cSubconcepto expensas = new cSubconcepto("Expensas", false, depto);

@@ -161,12 +161,7 @@ namespace BookerPlus.Tests
             cConfiguracion.UsuarioLogueado = Usuario(1, "1111", new ctrlPermisos().DevolverLista()[0]);
             cUnidad u101 = Unidad("101"), u102 = Unidad("102");
             Unidad("103");
-            cTipoLugar deptos = new cTipoLugar("Deptos", false, true);
-            new ctrlTiposLugares().Agregar(deptos);
-            cPropietario duenio = new cPropietario(20111222, "Pedro", "", "", "", "", null);
-            new ctrlPropietarios().Agregar(duenio);
-            cUnidadExterna depto = new cUnidadExterna("Depto A", "", 1, null, duenio, "", deptos, null);
-            new ctrlUnidadesExternas().Guardar(null, depto);
+            cUnidadExterna depto = BaseDePrueba.UnidadExterna();
             Reservar(1, DateTime.Today, 2, u101, u102, depto);
 
             Form f = Ventana();
