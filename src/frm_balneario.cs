@@ -23,9 +23,11 @@ namespace BookerPlus
         {
             Text = "Balneario - " + _fecha.ToLongDateString();
             List<cEstadiaCompleja> estadias = new ctrlReservas().OcupacionesDelDia(_fecha);
+            int ocupados = 0;
             foreach (cUnidad lugar in new ctrlUnidades().DevolverListaHotel())
             {
                 cEstadiaCompleja est = estadias.FirstOrDefault(x => x.Lugar != null && x.Lugar.ID() == lugar.ID());
+                if (est != null) ocupados++;
                 Label l = new Label();
                 l.Size = new Size(150, 80);
                 l.Margin = new Padding(6);
@@ -36,7 +38,7 @@ namespace BookerPlus
                 l.ForeColor = (l.BackColor.R + l.BackColor.G + l.BackColor.B) / 3 < 140 ? Color.WhiteSmoke : Color.Black;
                 flp_lugares.Controls.Add(l);
             }
-            lbl_resumen.Text = "Ocupados: " + new ctrlUnidades().DevolverListaHotel().Count(u => estadias.Exists(x => x.Lugar != null && x.Lugar.ID() == u.ID())) + " de " + flp_lugares.Controls.Count;
+            lbl_resumen.Text = "Ocupados: " + ocupados + " de " + flp_lugares.Controls.Count;
         }
     }
 }
