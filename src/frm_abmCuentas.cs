@@ -272,10 +272,11 @@ namespace BookerPlus
                 {
                 frm_abmBancos frmbanco = new frm_abmBancos();
                 frmbanco.ShowDialog();
-                // Rebinding the banks can select an item again and fire this handler once more. If
-                // the new selection is still the placeholder or has no branches, the banks form
-                // opens again.
+                // The banks are refilled without this handler, as .NET refills a bound combo: under
+                // Mono the refill selects the same entry again, which would open the banks form again.
+                cb_bancos.SelectedIndexChanged -= cb_bancos_SelectedIndexChanged;
                 ActualizarBanco(_ctrlBancos.ListaParaComboBox());
+                cb_bancos.SelectedIndexChanged += cb_bancos_SelectedIndexChanged;
             }
         }
             
@@ -292,7 +293,9 @@ namespace BookerPlus
                 {
                     frm_abmPropietarios frmpropietario = new frm_abmPropietarios();
                     frmpropietario.ShowDialog();
+                    cb_propietarios.SelectedIndexChanged -= cb_propietarios_SelectedIndexChanged;
                     ActualizarPropietarios(_ctrlPropietarios.ListaParaComboBox());
+                    cb_propietarios.SelectedIndexChanged += cb_propietarios_SelectedIndexChanged;
                 }
             }
         }
@@ -335,7 +338,9 @@ namespace BookerPlus
                 {
                     frm_abmTiposCuentas frmtipocuenta = new frm_abmTiposCuentas();
                     frmtipocuenta.ShowDialog();
+                    cb_tiposCuentas.SelectedIndexChanged -= cb_tiposCuentas_SelectedIndexChanged;
                     ActualizarTiposCuentas(_ctrlTiposCuentas.ListaParaComboBox());
+                    cb_tiposCuentas.SelectedIndexChanged += cb_tiposCuentas_SelectedIndexChanged;
                 }
             }
         }

@@ -83,7 +83,10 @@ namespace BookerPlus {
                 if (_oDeber.ID() == -1) {
                     frm_abmTareas _abm = frm_abmTareas.AbrirForm(true);
                     _abm.ShowDialog();
+                    cb_tareas.SelectedIndexChanged -= cb_deberes_SelectedIndexChanged;
+                    cb_tareas.DataSource = null;
                     ActualizarCB(_ctrl.ListaParaComboBox());
+                    cb_tareas.SelectedIndexChanged += cb_deberes_SelectedIndexChanged;
                 }
             }
         }

@@ -272,7 +272,10 @@ namespace BookerPlus
                 frm_abmTiposReservas adm=new frm_abmTiposReservas();
                 adm.ClickNuevo=true;
                 adm.ShowDialog();
+                cb_tipo.SelectedIndexChanged -= cb_tipo_SelectedIndexChanged;
+                cb_tipo.DataSource = null;
                 ActualizarCB(this._ctrlTipos.ListaParaComboBox());
+                cb_tipo.SelectedIndexChanged += cb_tipo_SelectedIndexChanged;
             }
         }
 

@@ -272,7 +272,10 @@ namespace BookerPlus
                     frm_abmPropietarios frm = new frm_abmPropietarios();
                     frm.ClickNuevo = true;
                     frm.ShowDialog();
+                    cb_propietarios.SelectedIndexChanged -= cb_propietarios_SelectedIndexChanged;
+                    cb_propietarios.DataSource = null;
                     ActualizarCB(_ctrlPropietarios.ListaParaComboBox());
+                    cb_propietarios.SelectedIndexChanged += cb_propietarios_SelectedIndexChanged;
                 }
             }
         }
@@ -289,7 +292,10 @@ namespace BookerPlus
                     frm_abmTiposReservas frm = new frm_abmTiposReservas();
                     frm.ClickNuevo = true;
                     frm.ShowDialog();
+                    cb_tipo.SelectedIndexChanged -= cb_tipo_SelectedIndexChanged;
+                    cb_tipo.DataSource = null;
                     ActualizarCB(_ctrlTipos.ListaParaComboBox());
+                    cb_tipo.SelectedIndexChanged += cb_tipo_SelectedIndexChanged;
                 }
             }
         }

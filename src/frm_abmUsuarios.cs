@@ -222,9 +222,11 @@ namespace BookerPlus
         private void frm_abmUsuarios_Activated(object sender, EventArgs e)
         {
             ctrlPermisos _ctrlPermisos = new ctrlPermisos();
+            cb_permisos.SelectedIndexChanged -= cb_permisos_SelectedIndexChanged;
             bs_permisos.DataSource = _ctrlPermisos.ListaParaComboBox();
             this.cb_permisos.DataSource = bs_permisos;
             this.cb_permisos.DisplayMember = "Nombre";
+            cb_permisos.SelectedIndexChanged += cb_permisos_SelectedIndexChanged;
         }
 
         private void cb_permisos_SelectedIndexChanged(object sender, EventArgs e)

@@ -174,9 +174,12 @@ namespace BookerPlus
             {
                 frm_abmConceptos abm = new frm_abmConceptos();
                 abm.ShowDialog();
+                cb_conceptosSenias.SelectedIndexChanged -= cb_conceptosSenias_SelectedIndexChanged;
+                cb_conceptosSenias.DataSource = null;
                 bs_senias.ResetBindings(false);
                 bs_senias.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_conceptosSenias.DataSource = bs_senias;
+                cb_conceptosSenias.SelectedIndexChanged += cb_conceptosSenias_SelectedIndexChanged;
             }
             // The sub-concept list is replaced, so the binding is reset with its metadata as well.
             bs_subSenias.ResetBindings(true);
@@ -198,9 +201,12 @@ namespace BookerPlus
             {
                 frm_abmConceptos abm = new frm_abmConceptos();
                 abm.ShowDialog();
+                cb_conceptosPago.SelectedIndexChanged -= cb_conceptosPago_SelectedIndexChanged;
+                cb_conceptosPago.DataSource = null;
                 bs_pagos.ResetBindings(false);
                 bs_pagos.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_conceptosPago.DataSource = bs_pagos;
+                cb_conceptosPago.SelectedIndexChanged += cb_conceptosPago_SelectedIndexChanged;
             }
             bs_subPagos.ResetBindings(true);
             bs_subPagos.DataSource = concepto.Subconceptos();
@@ -220,9 +226,12 @@ namespace BookerPlus
             {
                 frm_abmConceptos abm = new frm_abmConceptos();
                 abm.ShowDialog();
+                cb_conceptosVenta.SelectedIndexChanged -= cb_conceptosVenta_SelectedIndexChanged;
+                cb_conceptosVenta.DataSource = null;
                 bs_ventas.ResetBindings(false);
                 bs_ventas.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_conceptosVenta.DataSource = bs_ventas;
+                cb_conceptosVenta.SelectedIndexChanged += cb_conceptosVenta_SelectedIndexChanged;
             }
             bs_subVentas.ResetBindings(true);
             bs_subVentas.DataSource = concepto.Subconceptos();
@@ -243,9 +252,12 @@ namespace BookerPlus
             {
                 frm_abmConceptos abm = new frm_abmConceptos();
                 abm.ShowDialog();
+                cb_ConceptosACuenta.SelectedIndexChanged -= cb_conceptosACuenta_SelectedIndexChanged;
+                cb_ConceptosACuenta.DataSource = null;
                 bs_aCuenta.ResetBindings(false);
                 bs_aCuenta.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_ConceptosACuenta.DataSource = bs_aCuenta;
+                cb_ConceptosACuenta.SelectedIndexChanged += cb_conceptosACuenta_SelectedIndexChanged;
             }
             bs_subACuenta.ResetBindings(true);
             bs_subACuenta.DataSource = concepto.Subconceptos();

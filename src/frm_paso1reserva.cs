@@ -121,7 +121,9 @@ namespace BookerPlus
                             ctrlLoc.Agregar(new cLocalidad(frm.Texto), obj);
                             // The combo is refilled from the province so the new locality is
                             // listed and can be selected by name.
+                            cb_localidades.SelectedIndexChanged -= cb_localidades_SelectedIndexChanged;
                             ActualizarCB(obj.Localidades());
+                            cb_localidades.SelectedIndexChanged += cb_localidades_SelectedIndexChanged;
                             cb_localidades.Text = frm.Texto;
                             txt_direccion.Focus();
                         }
