@@ -107,13 +107,13 @@ namespace BookerPlus
 
         /// <summary>
         /// Clamps the deposit to the stay total: any entry above TotalEstadia() is replaced by the
-        /// shown total, so with a total of 1500 an entry of 2000 becomes 1500. An empty or
-        /// non-numeric entry makes Convert.ToDecimal throw here.
+        /// shown total, so with a total of 1500 an entry of 2000 becomes 1500. An empty entry is
+        /// left as it is (the box holds only numbers, and goes back to 0 when it is left empty).
         /// </summary>
         private void txt_importe_TextChanged(object sender, EventArgs e)
         {
             //Si el importe abonado es mayor que el total, lo modifica
-            if (_formReserva.Reserva.TotalEstadia() < Convert.ToDecimal(txt_importe.Text))
+            if (txt_importe.Text != "" && _formReserva.Reserva.TotalEstadia() < Convert.ToDecimal(txt_importe.Text))
                 this.txt_importe.Text = this.lbl_importeTotal.Text;
         }
 

@@ -210,6 +210,10 @@ namespace BookerPlus
             // Subscribed only after the first load, so activations that happen while the form is
             // opening do not refresh data that has not been loaded yet.
             Activated += frm_reserva_Activated;
+            // Mono raises no Activated when a dialog over the window closes, as .NET does; it enables
+            // the window again instead. The refresh is put off until the handler that opened the dialog
+            // is done, so it shows what that handler saved, and skipped if that handler closed the window.
+            EnabledChanged += (s, e) => { if (Enabled) BeginInvoke((MethodInvoker)(() => { if (!IsDisposed) frm_reserva_Activated(s, e); })); };
             ActualizarDatos();
         }
         private void ConfigurarCMSOpciones()
@@ -700,9 +704,9 @@ namespace BookerPlus
                         CONTROLES.ctrlPanelContenedorOcupaciones cpanel = CONTROLES.ctrlPanelContenedorOcupaciones.Activa();
                         cpanel.RepintarOcupaciones(this.Reserva);
                         // A receipt is shown only for payment methods that do not send data.
-                        if (!obj.FormaPago.EnviarDatos)
+                        if (!llegoSenia.FormaPago.EnviarDatos)
                         {
-                            REPORTES.PagoFrm rep = new REPORTES.PagoFrm((CLASES.cPago)obj, this.Reserva);
+                            REPORTES.PagoFrm rep = new REPORTES.PagoFrm((CLASES.cPago)llegoSenia, this.Reserva);
                             rep.Show(); //No imprimir/guardar
                         }
                     }

@@ -75,6 +75,17 @@ namespace BookerPlus.Tests
             Teclear(caja, texto);
         }
 
+        /// <summary>Posts a message to the control as Mono's X11 driver posts the user's mouse and keys.</summary>
+        public static void Enviar(Control c, int msg, int w, int l = 0)
+        {
+            Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), tipo = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            x.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), tipo, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { c.Handle, Enum.ToObject(tipo, msg), (IntPtr)w, (IntPtr)l });
+        }
+
+        /// <summary>A user's click on the button: handled by the message loop that runs, which a dialog's ends once it closes.</summary>
+        public static void Pulsar(Control boton) { Enviar(boton, 0x201, 1, 0x50005); Enviar(boton, 0x202, 0, 0x50005); }
+
         /// <summary>
         /// Runs accion while answering the modal dialogs it opens: messages (kept, answered Sí), the list of
         /// deactivated items (all ticked and restored), the others through otro.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
@@ -13,18 +14,25 @@ namespace BookerPlus.Tests
     {
         /// <summary>
         /// Runs accion answering the dialogs it opens: messages (kept, answered Sí), the stay dialog
-        /// (next free unit, 3000), the deposit dialog (as it is; a new one 500, typed), the payment
-        /// dialog (1000, typed), a selection (the first row). What the operation dialogs hide goes to _tapados.
+        /// (next free unit, 3000), the deposit dialog (one confirmed, 2500; a new one 500, typed), the payment
+        /// dialog (1000, typed), a selection (the first row), each closed by a user's click on its button.
+        /// What the operation dialogs hide goes to _tapados.
         /// </summary>
         static List<string> ConDialogos(Action accion)
         {
+            HashSet<Form> atendidos = new HashSet<Form>();
             return Formas.ConDialogos(accion, f =>
             {
+                if (!atendidos.Add(f)) return;
                 if (f is frm_opeBase ope) _tapados.AddRange(Tapados(ope));
-                if (f is frm_incluirEstadiaCompleja ec) { Campo<TextBox>(ec, "txt_importe").Text = "3000"; Click(ec, "btn_guardar"); }
-                else if (f is frm_opeSenia se) { if (se.OperacionVieja == null) Escribir(Campo<TextBox>(se, "txt_importe"), "500"); Click(se, "btn_guardar"); }
-                else if (f is frm_opePago p) { Escribir(Campo<TextBox>(p, "txt_importe"), "1000"); Click(p, "btn_guardar"); }
-                else if (f is frm_seleccion sel) Click(sel, "btn_aceptar");
+                if (f is frm_incluirEstadiaCompleja ec) Campo<TextBox>(ec, "txt_importe").Text = "3000";
+                else if (f is frm_opeSenia se)
+                {
+                    if (se.OperacionVieja == null) Escribir(Campo<TextBox>(se, "txt_importe"), "500");
+                    else Campo<TextBox>(se, "txt_importe").Text = "2500";
+                }
+                else if (f is frm_opePago p) Escribir(Campo<TextBox>(p, "txt_importe"), "1000");
+                Pulsar(Campo<Button>(f, f is frm_seleccion ? "btn_aceptar" : "btn_guardar"));
             });
         }
 
@@ -79,6 +87,8 @@ namespace BookerPlus.Tests
                 frm_paso3operacion paso3 = Application.OpenForms.OfType<frm_paso3operacion>().Single();
                 Esperar();
                 _tapados.AddRange(Tapados(paso3));
+                // Emptied (BackSpace over its 0), the amount stays empty and the booking goes on.
+                Campo<TextBox>(paso3, "txt_importe").Text = "";
                 Escribir(Campo<TextBox>(paso3, "txt_importe"), senia);
                 Assert.Empty(ConDialogos(() => Campo<Button>(paso3, "btn_guardar").PerformClick()));
                 Assert.False(paso3.Visible);
@@ -87,6 +97,9 @@ namespace BookerPlus.Tests
             ctrlReservas ctrl = new ctrlReservas();
             return ctrl.DevolverReservaPorID(ctrl.UltimoID());
         }
+
+        /// <summary>Lets the window run what it put off until the handler was done, as its message loop does.</summary>
+        static void Refrescar() { for (int i = 0; i < 20; i++) { Thread.Sleep(10); Application.DoEvents(); } }
 
         static frm_reserva Abrir(cReserva reserva)
         {
@@ -114,21 +127,27 @@ namespace BookerPlus.Tests
             Assert.Equal(2000, senia.Importe);
             Assert.Equal(new[] { "6000", "0", "0", "0", "6000" }, Totales(frm));
 
-            // The pending deposit is confirmed (it counts from then on), then a payment is made.
+            // The pending deposit is confirmed for 2500 (it counts from then on), then a payment is made.
+            // The window shows each change once the dialogs over it close.
+            Label vencimiento = Campo<Label>(frm, "lbl_vencimiento");
+            Assert.StartsWith("Vencimiento de seña", vencimiento.Text);
             Campo<DataGridView>(frm, "dgrid_pagos").CurrentCell = Campo<DataGridView>(frm, "dgrid_pagos").Rows[0].Cells[1];
             Assert.Single(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_confirmarSenia").PerformClick()));
-            // Its receipt: the deposit received, counted once.
-            Assert.Equal(string.Format("Importe: $ {0:N2}\nTotal de la reserva: $ {1:N2}    Saldo restante: $ {2:N2}", 2000, 6000, 4000),
+            // Its receipt: the deposit as received, counted once.
+            Assert.Equal(string.Format("Importe: $ {0:N2}\nTotal de la reserva: $ {1:N2}    Saldo restante: $ {2:N2}", 2500, 6000, 3500),
                          Campo<Label>(Application.OpenForms.OfType<REPORTES.PagoFrm>().Single(), "lbl_totales").Text);
-            frm.ActualizarDatos();
-            Assert.Equal(new[] { "6000", "0", "0", "2000", "4000" }, Totales(frm));
+            Refrescar();
+            Assert.Equal(new[] { "6000", "0", "0", "2500", "3500" }, Totales(frm));
+            Assert.Equal("", vencimiento.Text);
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick()));
             Assert.Contains(frm.Reserva.Pagos(), o => o is cSenia && o.Importe == 500);
+            Refrescar();
+            Assert.StartsWith("Vencimiento de seña", vencimiento.Text);
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
             Assert.Equal(3, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
             Assert.Contains("1000", Celdas(Campo<DataGridView>(frm, "dgrid_pagos")));
-            frm.ActualizarDatos();
-            Assert.Equal(new[] { "6000", "0", "0", "3000", "3000" }, Totales(frm));
+            Refrescar();
+            Assert.Equal(new[] { "6000", "0", "0", "3500", "2500" }, Totales(frm));
             Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
             Assert.Empty(_tapados);
             frm.Close();
@@ -146,6 +165,29 @@ namespace BookerPlus.Tests
             }));
             Assert.Equal(1500, ((cSenia)Campo<DataGridView>(frm, "dgrid_pagos").Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Importe);
             frm.Close();
+        }
+
+        [Fact]
+        public void CerrarUnaReservaPasadaCierraSuVentanaSinMasAvisos()
+        {
+            Preparar();
+            cReserva pasada = BaseDePrueba.Reservar(40111222, DateTime.Today.AddDays(-5), 3, new ctrlUnidades().DevolverListaHotel()[0]);
+            frm_reserva frm = Abrir(new ctrlReservas().DevolverReservaPorID(pasada.ID()));
+            // Each message is answered Sí by a user's click; the window, closed then, is not refreshed after it.
+            List<string> mensajes = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (frm_confirmacion c in Application.OpenForms.OfType<frm_confirmacion>().Where(c => c.Visible && !mensajes.Contains(c.Argumento)).ToList())
+                { mensajes.Add(c.Argumento); Pulsar(Campo<Button>(c, "btn_si")); }
+            };
+            t.Start();
+            Campo<Button>(frm, "btn_cerrarReserva").PerformClick();
+            Refrescar();
+            t.Stop();
+            Assert.Equal(new[] { "Esta seguro que desea cerrar la reserva?" }, mensajes);
+            Assert.True(frm.IsDisposed);
+            Assert.True(new ctrlReservas().DevolverReservaPorID(pasada.ID()).Cerrada());
         }
 
         [Fact]

@@ -65,14 +65,6 @@ namespace BookerPlus.Tests
             return item;
         }
 
-        /// <summary>Posts a message to the control as Mono's X11 driver posts the user's mouse and keys.</summary>
-        static void Enviar(Control c, int msg, int w, int l = 0)
-        {
-            Type x = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), tipo = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-            x.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), tipo, typeof(IntPtr), typeof(IntPtr) }, null)
-                .Invoke(null, new object[] { c.Handle, Enum.ToObject(tipo, msg), (IntPtr)w, (IntPtr)l });
-        }
-
         static cUsuario Usuario(int dni, string pin, cPermiso permiso)
         {
             cLocalidad loc = new cLocalidad("La Plata"); loc.ID(1);
