@@ -223,6 +223,7 @@ namespace BookerPlus
         {
             ctrlPermisos _ctrlPermisos = new ctrlPermisos();
             cb_permisos.SelectedIndexChanged -= cb_permisos_SelectedIndexChanged;
+            cb_permisos.DataSource = null;
             bs_permisos.DataSource = _ctrlPermisos.ListaParaComboBox();
             this.cb_permisos.DataSource = bs_permisos;
             this.cb_permisos.DisplayMember = "Nombre";

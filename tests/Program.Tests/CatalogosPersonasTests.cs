@@ -109,11 +109,13 @@ namespace BookerPlus.Tests
         public void UsuarioCreadoEnElFormEntraSoloConSuPin()
         {
             frm_abmUsuarios f = Abrir(frm_abmUsuarios.AbrirForm());
-            // "Nuevo permiso" opens the permissions screen; closed, the users screen is activated again and opens no other.
+            // "Nuevo permiso" opens the permissions screen; closed, the users screen is activated again, opens no
+            // other and stays on its entry.
             Elegir(f, "cb_permisos", "Nuevo permiso");
             Application.OpenForms.OfType<frm_abmPermisos>().Single().Close();
             Abrir(f);
             Assert.Empty(Application.OpenForms.OfType<frm_abmPermisos>());
+            Assert.Equal("Nuevo permiso", Campo<ComboBox>(f, "cb_permisos").Text);
             Persona(f, "20333444", "Laura"); Campo<TextBox>(f, "txt_pass").Text = "1234"; Elegir(f, "cb_permisos", "Administrador"); Click(f, "btn_guardar");
             Persona(f, "21444555", "Pedro"); Campo<TextBox>(f, "txt_pass").Text = "5678"; Elegir(f, "cb_permisos", "Recepción");
             _pin = "5678"; Click(f, "btn_guardar"); // Pedro does not exist yet and Laura's PIN is another: refused
