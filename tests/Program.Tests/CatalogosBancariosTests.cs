@@ -69,7 +69,7 @@ namespace BookerPlus.Tests
             {
                 string combo = d is frm_abmTiposCuentas ? "cb_tiposCuentas" : "cb_propietarios";
                 abiertos.Add(combo);
-                if (abiertos.Count(c => c == combo) > 1) Campo<ComboBox>(frm, combo).DataSource = null; // ends the loop
+                if (abiertos.Count(c => c == combo) > 1) Cortar(Campo<ComboBox>(frm, combo));
                 else
                 {
                     Click(d, "btn_agregar");

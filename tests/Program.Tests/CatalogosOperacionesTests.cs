@@ -112,7 +112,7 @@ namespace BookerPlus.Tests
             int abiertas = 0;
             ConDialogos(() => formas.SelectedIndex = formas.Items.Count - 1, d =>
             {
-                if (++abiertas > 1) formas.DataSource = null; // ends the loop
+                if (++abiertas > 1) Cortar(formas);
                 else { Formas.Click(d, "btn_agregar"); Campo<TextBox>(d, "txt_nombre").Text = "Cheque"; Formas.Click(d, "btn_guardar"); }
                 d.Close();
             });

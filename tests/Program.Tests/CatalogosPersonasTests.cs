@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
@@ -35,11 +34,6 @@ namespace BookerPlus.Tests
 
         public void Dispose() { _timer.Stop(); }
 
-        static void Esperar(int ms = 300)
-        {
-            for (DateTime fin = DateTime.Now.AddMilliseconds(ms); DateTime.Now < fin; Thread.Sleep(20)) Application.DoEvents();
-        }
-
         static void Click(Form f, string boton) { Campo<Button>(f, boton).PerformClick(); Esperar(100); }
 
         static void Elegir(Form f, string combo, string texto)
@@ -58,7 +52,7 @@ namespace BookerPlus.Tests
         /// <summary>Shows the form and, as a window manager would, activates it (frm_abmUsuarios fills its permissions then).</summary>
         static T Abrir<T>(T f) where T : Form
         {
-            f.Show(); Esperar();
+            f.Show(); Esperar(300);
             typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
             return f;
         }

@@ -2,9 +2,7 @@ using CLASES;
 using CONTROLADORA;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static BookerPlus.Tests.Formas;
@@ -14,14 +12,6 @@ namespace BookerPlus.Tests
     /// <summary>A combo's last entry ("Nuevo …") opens its catalogue screen, and the combo is refilled when that closes.</summary>
     public class CombosNuevoTests
     {
-        /// <summary>The combo raises no more SelectedIndexChanged: a screen that opens again and again is cut so.</summary>
-        static void Cortar(ComboBox cb)
-        {
-            EventHandlerList eventos = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cb);
-            object clave = typeof(ComboBox).GetField("SelectedIndexChangedEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            eventos.RemoveHandler(clave, eventos[clave]);
-        }
-
         /// <summary>
         /// Picks the combo's last entry as a user does (from another one) and answers the screen it opens with
         /// responder, then closes it; returns how often it opened (cut at the third).

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -30,6 +31,20 @@ namespace BookerPlus.Tests
         }
 
         public static void Esperar() { for (int i = 0; i < 10; i++) Application.DoEvents(); }
+
+        /// <summary>Lets the message loop run for ms, as it runs between a user's steps.</summary>
+        public static void Esperar(int ms)
+        {
+            for (DateTime fin = DateTime.Now.AddMilliseconds(ms); DateTime.Now < fin; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+        }
+
+        /// <summary>The combo raises no more SelectedIndexChanged: a screen that opens again and again is cut so.</summary>
+        public static void Cortar(ComboBox cb)
+        {
+            EventHandlerList eventos = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cb);
+            object clave = typeof(ComboBox).GetField("SelectedIndexChangedEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            eventos.RemoveHandler(clave, eventos[clave]);
+        }
 
         /// <summary>
         /// What a user would find hidden in frm: each control shown that runs out of its panel, and each pair

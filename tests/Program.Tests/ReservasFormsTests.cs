@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using CLASES;
 using CONTROLADORA;
@@ -98,9 +97,6 @@ namespace BookerPlus.Tests
             return ctrl.DevolverReservaPorID(ctrl.UltimoID());
         }
 
-        /// <summary>Lets the window run what it put off until the handler was done, as its message loop does.</summary>
-        static void Refrescar() { for (int i = 0; i < 20; i++) { Thread.Sleep(10); Application.DoEvents(); } }
-
         static frm_reserva Abrir(cReserva reserva)
         {
             frm_reserva.AbrirFormulario(reserva);
@@ -136,17 +132,17 @@ namespace BookerPlus.Tests
             // Its receipt: the deposit as received, counted once.
             Assert.Equal(string.Format("Importe: $ {0:N2}\nTotal de la reserva: $ {1:N2}    Saldo restante: $ {2:N2}", 2500, 6000, 3500),
                          Campo<Label>(Application.OpenForms.OfType<REPORTES.PagoFrm>().Single(), "lbl_totales").Text);
-            Refrescar();
+            Esperar(200);
             Assert.Equal(new[] { "6000", "0", "0", "2500", "3500" }, Totales(frm));
             Assert.Equal("", vencimiento.Text);
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick()));
             Assert.Contains(frm.Reserva.Pagos(), o => o is cSenia && o.Importe == 500);
-            Refrescar();
+            Esperar(200);
             Assert.StartsWith("Vencimiento de seña", vencimiento.Text);
             Assert.Empty(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevoPago").PerformClick()));
             Assert.Equal(3, Campo<DataGridView>(frm, "dgrid_pagos").Rows.Count);
             Assert.Contains("1000", Celdas(Campo<DataGridView>(frm, "dgrid_pagos")));
-            Refrescar();
+            Esperar(200);
             Assert.Equal(new[] { "6000", "0", "0", "3500", "2500" }, Totales(frm));
             Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
             Assert.Empty(_tapados);
@@ -183,7 +179,7 @@ namespace BookerPlus.Tests
             };
             t.Start();
             Campo<Button>(frm, "btn_cerrarReserva").PerformClick();
-            Refrescar();
+            Esperar(200);
             t.Stop();
             Assert.Equal(new[] { "Esta seguro que desea cerrar la reserva?" }, mensajes);
             Assert.True(frm.IsDisposed);
