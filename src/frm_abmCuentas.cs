@@ -274,9 +274,12 @@ namespace BookerPlus
                 frmbanco.ShowDialog();
                 // The banks are refilled without this handler, as .NET refills a bound combo: under
                 // Mono the refill selects the same entry again, which would open the banks form again.
+                // The branches of the bank it now shows are loaded here instead.
                 cb_bancos.SelectedIndexChanged -= cb_bancos_SelectedIndexChanged;
                 ActualizarBanco(_ctrlBancos.ListaParaComboBox());
                 cb_bancos.SelectedIndexChanged += cb_bancos_SelectedIndexChanged;
+                banco = (cBanco)cb_bancos.SelectedItem;
+                if (banco != null && banco.ID() > -1) ActualizarSucursal(banco.Sucursales());
             }
         }
             

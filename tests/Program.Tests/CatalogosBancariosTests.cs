@@ -55,34 +55,37 @@ namespace BookerPlus.Tests
             frm.Show();
             Application.DoEvents();
             DataGridView grilla = Campo<DataGridView>(frm, "dgrid_objetos");
-            // "Nuevo tipo de cuenta..." and "Nuevo propietario..." open their screen once; what it adds is picked.
+            // "Nuevo banco...", "Nuevo tipo de cuenta..." and "Nuevo propietario..." open their screen once; what it
+            // adds is picked, the bank with its own branches.
             List<string> abiertos = new List<string>();
             Formas.ConDialogos(() =>
             {
                 Click(frm, "btn_agregar");
                 Campo<TextBox>(frm, "txt_titular").Text = "Ana Gómez";
                 Campo<TextBox>(frm, "txt_cbu").Text = "0070001";
-                foreach (string combo in new[] { "cb_tiposCuentas", "cb_propietarios" })
+                foreach (string combo in new[] { "cb_bancos", "cb_tiposCuentas", "cb_propietarios" })
                     Campo<ComboBox>(frm, combo).SelectedIndex = Campo<ComboBox>(frm, combo).Items.Count - 1;
+                Assert.Equal("9", Campo<ComboBox>(frm, "cb_sucursales").Text);
                 Click(frm, "btn_guardar");
             }, d =>
             {
-                string combo = d is frm_abmTiposCuentas ? "cb_tiposCuentas" : "cb_propietarios";
+                string combo = d is frm_abmBancos ? "cb_bancos" : d is frm_abmTiposCuentas ? "cb_tiposCuentas" : "cb_propietarios";
                 abiertos.Add(combo);
                 if (abiertos.Count(c => c == combo) > 1) Cortar(Campo<ComboBox>(frm, combo));
                 else
                 {
                     Click(d, "btn_agregar");
                     if (d is frm_abmPropietarios) Campo<TextBox>(d, "txt_dni").Text = "20333444";
-                    Campo<TextBox>(d, "txt_nombre").Text = d is frm_abmPropietarios ? "Pedro Ruiz" : "Plazo fijo";
+                    Campo<TextBox>(d, "txt_nombre").Text = d is frm_abmPropietarios ? "Pedro Ruiz" : d is frm_abmBancos ? "Santander" : "Plazo fijo";
+                    if (d is frm_abmBancos) ConDialogos(() => Click(d, "btn_agregarSucursal"), 9);
                     Click(d, "btn_guardar");
                 }
                 d.Close();
             });
-            Assert.Equal(new[] { "cb_tiposCuentas", "cb_propietarios" }, abiertos);
+            Assert.Equal(new[] { "cb_bancos", "cb_tiposCuentas", "cb_propietarios" }, abiertos);
             cCuenta cuenta = new ctrlCuentas().DevolverLista().Single();
-            Assert.Equal("Galicia", cuenta.oBanco().Nombre);
-            Assert.Equal(7, cuenta.oSucursal().Numero);
+            Assert.Equal("Santander", cuenta.oBanco().Nombre);
+            Assert.Equal(9, cuenta.oSucursal().Numero);
             Assert.Equal("Plazo fijo", cuenta.oTipoCuenta().Nombre);
             Assert.Equal(20333444, cuenta.oPropietario().DNI);
             Assert.Equal(1, grilla.Rows.Count);
