@@ -137,12 +137,14 @@ namespace BookerPlus
         {
             // Each list gets its own BindingSource, so the overloads can be called in any order
             // without affecting each other.
+            dgrid_estadias.DataSource = null; // unbound first: Mono throws when a shorter list leaves the current row past its end
             bs_estadiasComplejas.ResetBindings(true);
             bs_estadiasComplejas.DataSource = lista;
             dgrid_estadias.DataSource = bs_estadiasComplejas;
         }
         private void ActualizarGrilla(List<CLASES.cEstadia> lista)
         {
+            dgrid_adicionales.DataSource = null; // unbound first: Mono throws when a shorter list leaves the current row past its end
             bs_adicionales.ResetBindings(true);
             bs_adicionales.DataSource = lista;
             dgrid_adicionales.DataSource = bs_adicionales;
@@ -170,6 +172,7 @@ namespace BookerPlus
         }
         private void ActualizarGrilla(List<CLASES.cPago> lista)
         {
+            dgrid_pagos.DataSource = null; // unbound first: Mono throws when a shorter list leaves the current row past its end
             bs_pagos.ResetBindings(true);
             bs_pagos.DataSource = lista.ToArray(); // an array: Mono takes a list's columns from its first item
             dgrid_pagos.DataSource = bs_pagos;

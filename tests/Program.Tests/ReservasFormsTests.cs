@@ -35,6 +35,31 @@ namespace BookerPlus.Tests
             });
         }
 
+        /// <summary>
+        /// Runs accion answering each message Sí with a user's click, then lets the window redraw; returns the messages.
+        /// One that comes again (an error each refresh raises) closes the booking windows, which cuts it.
+        /// </summary>
+        static List<string> ConSi(Action accion)
+        {
+            List<string> mensajes = new List<string>();
+            HashSet<Form> atendidos = new HashSet<Form>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (frm_confirmacion c in Application.OpenForms.OfType<frm_confirmacion>().Where(c => c.Visible && atendidos.Add(c)).ToList())
+                {
+                    Pulsar(Campo<Button>(c, "btn_si"));
+                    if (mensajes.Contains(c.Argumento)) foreach (frm_reserva r in Application.OpenForms.OfType<frm_reserva>().ToList()) r.Dispose();
+                    mensajes.Add(c.Argumento);
+                }
+            };
+            t.Start();
+            accion();
+            Esperar(200);
+            t.Stop();
+            return mensajes;
+        }
+
         static List<string> _tapados;
 
         static cCliente _cliente;
@@ -150,16 +175,25 @@ namespace BookerPlus.Tests
         }
 
         [Fact]
-        public void UnaSeniaNuevaSeListaEnLaGrillaDePagosEnSeguida()
+        public void UnaSeniaNuevaSeListaEnLaGrillaDePagosEnSeguidaYLaUltimaSeElimina()
         {
             Preparar();
             frm_reserva frm = Abrir(NuevaReserva(DateTime.Today.AddDays(10), 3, null));
-            Assert.Empty(Formas.ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick(), f =>
-            {
-                if (f is frm_opeSenia se) { Campo<TextBox>(se, "txt_importe").Text = "1500"; Click(se, "btn_guardar"); }
-                else Click(f, "btn_aceptar");
-            }));
-            Assert.Equal(1500, ((cSenia)Campo<DataGridView>(frm, "dgrid_pagos").Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Importe);
+            DataGridView pagos = Campo<DataGridView>(frm, "dgrid_pagos");
+            foreach (string importe in new[] { "1500", "700" })
+                Assert.Empty(Formas.ConDialogos(() => Campo<ToolStripMenuItem>(frm, "tsm_nuevaSenia").PerformClick(), f =>
+                {
+                    if (f is frm_opeSenia se) { Campo<TextBox>(se, "txt_importe").Text = importe; Click(se, "btn_guardar"); }
+                    else Click(f, "btn_aceptar");
+                }));
+            Assert.Equal(new[] { 1500m, 700m }, pagos.Rows.Cast<DataGridViewRow>().Select(r => ((cSenia)r.DataBoundItem).Importe));
+
+            // The last of the two, deleted, leaves the first alone, and no message.
+            pagos.CurrentCell = pagos.Rows[1].Cells[1];
+            Assert.Equal(new[] { "¿Está seguro que desea eliminar la senia de la reserva?" },
+                         ConSi(() => Campo<ToolStripMenuItem>(frm, "tsm_eliminarSenia").PerformClick()));
+            Assert.Equal(1500, ((cSenia)pagos.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).Importe);
+            Assert.Equal(new[] { "6000", "0", "0", "0", "6000" }, Totales(frm));
             frm.Close();
         }
 
@@ -169,19 +203,8 @@ namespace BookerPlus.Tests
             Preparar();
             cReserva pasada = BaseDePrueba.Reservar(40111222, DateTime.Today.AddDays(-5), 3, new ctrlUnidades().DevolverListaHotel()[0]);
             frm_reserva frm = Abrir(new ctrlReservas().DevolverReservaPorID(pasada.ID()));
-            // Each message is answered Sí by a user's click; the window, closed then, is not refreshed after it.
-            List<string> mensajes = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (frm_confirmacion c in Application.OpenForms.OfType<frm_confirmacion>().Where(c => c.Visible && !mensajes.Contains(c.Argumento)).ToList())
-                { mensajes.Add(c.Argumento); Pulsar(Campo<Button>(c, "btn_si")); }
-            };
-            t.Start();
-            Campo<Button>(frm, "btn_cerrarReserva").PerformClick();
-            Esperar(200);
-            t.Stop();
-            Assert.Equal(new[] { "Esta seguro que desea cerrar la reserva?" }, mensajes);
+            // The window, closed after the message, is not refreshed after it.
+            Assert.Equal(new[] { "Esta seguro que desea cerrar la reserva?" }, ConSi(() => Campo<Button>(frm, "btn_cerrarReserva").PerformClick()));
             Assert.True(frm.IsDisposed);
             Assert.True(new ctrlReservas().DevolverReservaPorID(pasada.ID()).Cerrada());
         }
