@@ -830,7 +830,7 @@ namespace BookerPlus
                     _ctrlReservas.CargarVentas(reserva);
                     // This overrides the per-permission settings above for moving, changing state
                     // and selling. A closed reservation, or a user without Ocupaciones, hides all
-                    // three; otherwise all three show even without the Ventas permission.
+                    // three; otherwise moving and changing state show, and selling follows Ventas.
                     if (reserva.Cerrada() || !cConfiguracion.UsuarioLogueado.Permiso.Ocupaciones())
                     {
                         cmsCambiarLugar.Visible = false;
@@ -841,7 +841,7 @@ namespace BookerPlus
                     {
                         cmsCambiarLugar.Visible = true;
                         cmsCambiarEstado.Visible = true;
-                        cmsNuevaVenta.Visible = true;
+                        cmsNuevaVenta.Visible = cConfiguracion.UsuarioLogueado.Permiso.Ventas();
                     }
                 }
                 else

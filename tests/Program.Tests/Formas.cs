@@ -81,6 +81,13 @@ namespace BookerPlus.Tests
         /// <summary>A click of the left button at x of the control's client area, halfway down.</summary>
         public static void Clic(Control c, int x) { Mensaje(c, 0x201, 1, (c.ClientSize.Height / 2 << 16) | x); Mensaje(c, 0x202, 0, (c.ClientSize.Height / 2 << 16) | x); }
 
+        /// <summary>A click of the right button in the middle of the control, where a user opens its menu.</summary>
+        public static void ClicDerecho(Control c)
+        {
+            int l = (c.ClientSize.Height / 2 << 16) | c.ClientSize.Width / 2;
+            Mensaje(c, 0x204, 2, l); Mensaje(c, 0x205, 0, l);
+        }
+
         /// <summary>Types texto into the box as a user does: a click at the right end of what shows of it (where its number stands), then the keys.</summary>
         public static void Escribir(TextBox caja, string texto)
         {

@@ -143,6 +143,16 @@ namespace BookerPlus.Tests
             Handler(f, "cmsCambiarLugar_Click", lugar);
             Assert.Same(estadia, en("103").Single());
             Assert.Empty(en("101"));
+
+            // A user who may handle occupancies but not sell gets the stay's menu with no new sale.
+            cPermiso sinVentas = new cPermiso("Recepción", false, false, false, false, true, false, false, false, true, false, false, false);
+            new ctrlPermisos().Guardar(null, sinVentas);
+            cConfiguracion.UsuarioLogueado = Usuario(2, "2222", sinVentas);
+            ContextMenuStrip cms = Campo<ContextMenuStrip>(f, "cms_opcionesOcupacion");
+            Assert.Empty(Formas.ConDialogos(() => ClicDerecho(estadia)));
+            Assert.True(Campo<ToolStripMenuItem>(f, "cmsCambiarLugar").Visible);
+            Assert.False(Campo<ToolStripMenuItem>(f, "cmsNuevaVenta").Visible);
+            cms.Close();
             f.Dispose();
         }
 
