@@ -843,7 +843,7 @@ namespace BookerPlus
                             tsm.Click += tsm_mucama_Click;
                         if (Convert.ToInt32(tsm.Tag) == 3)
                             tsm.Click += tsm_cambiosUnidades_Click;
-                        tsm.Tag = ctrlTiposLugares.DevolverLista()[0];
+                        tsm.Tag = ctrlTiposLugares.ListaSoloUnidades()[0];
                     }
                 }
                 else
