@@ -141,7 +141,7 @@ namespace BookerPlus
         private void dgrid_servicios_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewCell _celda = dgrid_sucursales.CurrentCell;
-            if (_celda.RowIndex > 0)
+            if (_celda.RowIndex >= 0)
                 btn_eliminarSucursal.Enabled = true;
             else
                 btn_eliminarSucursal.Enabled = false;
