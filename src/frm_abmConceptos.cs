@@ -319,6 +319,10 @@ namespace BookerPlus
         {
             try
             {
+                // A concept that is still being built has no stored subconcepts to move.
+                if (_oConcepto == null)
+                    return;
+
                 cSubconcepto _subconceptoOrigen = (cSubconcepto)dgrid_subconceptos.CurrentRow.DataBoundItem;
 
                 //1. Saco seleccion
