@@ -153,7 +153,10 @@ namespace BookerPlus
                     var form = frm_abmFormasDePago.AbrirForm();
                     form.DejarPanelDerechoVisible = true;
                     form.ShowDialog();
-                    ActualizarCB(_formas.DevolverLista());
+                    // Unhooked while refilling, as in Shown, so loading the list does not reopen the screen.
+                    this.cb_formasPagos.SelectedIndexChanged -= new System.EventHandler(this.cb_estados_SelectedIndexChanged);
+                    ActualizarCB(_formas.ListaParaComboBox());
+                    this.cb_formasPagos.SelectedIndexChanged += new System.EventHandler(this.cb_estados_SelectedIndexChanged);
                 }
             }
         }
