@@ -409,6 +409,7 @@ namespace BookerPlus
                         // clicked row stays highlighted before the menu opens.
                         foreach (DataGridViewRow row in dgrid_operaciones.SelectedRows)
                             row.Selected = false;
+                        dgrid_operaciones.CurrentCell = dgrid_operaciones.Rows[e.RowIndex].Cells[e.ColumnIndex > -1 ? e.ColumnIndex : 0];
                         dgrid_operaciones.Rows[e.RowIndex].Selected = true;
                         dgrid_operaciones.Rows[e.RowIndex].Cells[0].Selected = true;
                         // The right-clicked row is made current and stored, so that Opening can
