@@ -161,8 +161,10 @@ namespace BookerPlus
                     cGrafico grafico = new cGrafico(x_titulo, meses);
                     foreach (DataGridViewRow row in this.dgrid_objetos.Rows)
                     {
+                        decimal importe = Convert.ToDecimal(row.Cells["Importe"].Value);
+                        if (!Convert.ToBoolean(row.Cells["Ingreso"].Value)) importe = -importe;
                         grafico.AgregarDato("Operaciones", Convert.ToDateTime(row.Cells["Fecha"].Value), 
-                                                            Convert.ToDecimal(row.Cells["Importe"].Value));
+                                                            importe);
                     }
 
                     foreach (DataGridViewRow row in this.dgrid_facturacion.Rows)
