@@ -228,13 +228,13 @@ namespace BookerPlus
                 if (e.RowIndex > -1)
                 {
                     // Clears every selected row so only the right-clicked row is left selected,
-                    // which makes CurrentRow point at it before the menu opens.
+                    // and moves the current cell so CurrentRow points at it before the menu opens.
                     foreach (DataGridViewRow row in dgrid_objetos.SelectedRows)
                         row.Selected = false;
 
                     dgrid_objetos.Rows[e.RowIndex].Selected = true;
-                    if (_mantenimiento) dgrid_objetos.Rows[e.RowIndex].Cells[2].Selected = true;
-                    else dgrid_objetos.Rows[e.RowIndex].Cells[0].Selected = true;
+                    if (_mantenimiento) dgrid_objetos.CurrentCell = dgrid_objetos.Rows[e.RowIndex].Cells[2];
+                    else dgrid_objetos.CurrentCell = dgrid_objetos.Rows[e.RowIndex].Cells[0];
                 }
                 // Runs for header clicks too (RowIndex -1), so the menu can open with no row; the
                 // Opening handler then disables the row-only items.
