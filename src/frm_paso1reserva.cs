@@ -185,10 +185,12 @@ namespace BookerPlus
                     // from the looked-up client. If the DNI was changed after the lookup, that
                     // client is dropped and only the new one is passed on.
                     if(_cliente!=null){
-                        _Nuevocliente.Profesion(_cliente.Profesion());
-                        _Nuevocliente.FechaNac(_cliente.FechaNac());
                         if (_cliente.DNI != _Nuevocliente.DNI)
                             _cliente = null;
+                        else {
+                            _Nuevocliente.Profesion(_cliente.Profesion());
+                            _Nuevocliente.FechaNac(_cliente.FechaNac());
+                        }
                     }
                     _reserva.Origen=(cOrigen)cb_origenes.SelectedItem;
                     _reserva.Estado=(cEstado)cb_estados.SelectedItem;
@@ -464,7 +466,14 @@ namespace BookerPlus
                 {
                     this.Reserva.Eliminar(obj);
                     if (obj is cEstadiaCompleja)
+                    {
                         this.ActualizarGrilla(Reserva.EstadiasComplejas());
+                        if (cConfiguracion.IncluirAdicionales)
+                        {
+                            _ProcReserva.SacarAdicionales((cEstadiaCompleja)obj, Reserva);
+                            this.ActualizarGrilla(Reserva.Adicionales());
+                        }
+                    }
                     else
                         this.ActualizarGrilla(Reserva.Adicionales());
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CLASES;
@@ -172,6 +173,50 @@ namespace BookerPlus.Tests
             Assert.Contains(new ctrlCajas().TraerCajaActual().Operaciones(), o => o is cPago && o.Importe == 1000);
             Assert.Empty(_tapados);
             frm.Close();
+        }
+
+        [Fact]
+        public void OtroDniTrasLaBusquedaEsUnClienteNuevoYLaEstadiaEliminadaSeLlevaSusAdicionales()
+        {
+            Preparar();
+            // Juan has a profession and a birth date, which the form does not show; 101 brings its garage.
+            new ctrlClientes().Guardar(_cliente, new cCliente(_cliente.DNI, _cliente.Nombre, "", "", "", "", _cliente.oLocalidad(), "Abogado", new DateTime(1970, 5, 1), ""));
+            cTipoLugar cocheras = new cTipoLugar("Cocheras", false, false);
+            new ctrlTiposLugares().Agregar(cocheras);
+            cAdicional cochera = new cAdicional("C1", cocheras);
+            new ctrlAdicionales().Guardar(null, cochera);
+            cUnidad u101 = new ctrlUnidades().DevolverLista().Single(u => u.Nombre == "101"), conCochera = new cUnidad("101", "", 1, null, u101.Tipo, null);
+            conCochera.AgregarAdicionalPredeterminado(cochera);
+            new ctrlUnidades().Guardar(u101, conCochera);
+            cConfiguracion.IncluirAdicionales = true;
+
+            frm_paso1reserva frm = new frm_paso1reserva();
+            frm.Show();
+            Esperar();
+            TextBox dni = Campo<TextBox>(frm, "txt_dni");
+            foreach (string numero in new[] { _cliente.DNI.ToString(), "40999888" })
+            {
+                dni.Select();
+                dni.Text = numero;
+                Campo<TextBox>(frm, "txt_mail").Select();
+            }
+            Campo<TextBox>(frm, "txt_nombre").Text = "Rosa Díaz";
+            ToolStripMenuItem unidad = Campo<ToolStripMenuItem>(frm, "cmsUnidad");
+            Assert.Empty(ConDialogos(() => { unidad.PerformClick(); unidad.PerformClick(); }));
+            Assert.Equal("C1", frm.Reserva.Adicionales().Single().Lugar.Nombre);
+            DataGridView estadias = Campo<DataGridView>(frm, "dgrid_estadias");
+            estadias.CurrentCell = estadias.Rows.Cast<DataGridViewRow>().Single(r => ((cEstadia)r.DataBoundItem).Lugar.Nombre == "101").Cells[0];
+            estadias.Select();
+            Campo<ContextMenuStrip>(frm, "cms_opciones").Show(Point.Empty);
+            Assert.Single(ConDialogos(() => Campo<ToolStripMenuItem>(frm, "cmsEliminar").PerformClick()));
+            Assert.Empty(frm.Reserva.Adicionales());
+
+            ComboBox estados = Campo<ComboBox>(frm, "cb_estados");
+            estados.SelectedItem = estados.Items.Cast<cEstado>().First(e => !e.Senia);
+            Assert.Empty(ConDialogos(() => Campo<Button>(frm, "txt_patente").PerformClick()));
+            cCliente rosa = new ctrlClientes().Buscar(40999888);
+            Assert.Equal(new[] { "Rosa Díaz", "" }, new[] { rosa.Nombre, rosa.Profesion() });
+            Assert.Equal("Abogado", new ctrlClientes().Buscar(_cliente.DNI).Profesion());
         }
 
         [Fact]
