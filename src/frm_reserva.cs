@@ -295,8 +295,8 @@ namespace BookerPlus
                     {
                         item.Selected = false;
                     }
+                    dgrid.CurrentCell = dgrid.Rows[e.RowIndex].Cells[0];
                     dgrid.Rows[e.RowIndex].Selected = true;
-                    dgrid.Rows[e.RowIndex].Cells[0].Selected = true;
                     cmsEliminar.Visible = true;
                     cmsModificar.Visible = true;
                 }
@@ -739,8 +739,8 @@ namespace BookerPlus
                     {
                         item.Selected = false;
                     }
+                    dgrid_pagos.CurrentCell = dgrid_pagos.Rows[e.RowIndex].Cells[0];
                     dgrid_pagos.Rows[e.RowIndex].Selected = true;
-                    dgrid_pagos.Rows[e.RowIndex].Cells[0].Selected = true;
                 }
                 cms_pagos.Show(MousePosition);
             }
