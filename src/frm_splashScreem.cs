@@ -315,9 +315,11 @@ namespace BookerPlus
 
             if (listaConeccions.Count == 1)
                 _coneccion = listaConeccions[0];
+            else if (listaConeccions.Count == 0)
+                throw new Exception("El fichero de conección no contiene ninguna conección.");
             else
             {
-                // Any count other than one opens the chooser. It is shown again until something is
+                // Any count above one opens the chooser. It is shown again until something is
                 // selected, so it cannot be left without a choice.
                 frm_seleccion frm = new frm_seleccion(listaConeccions, "Elija el modo de coneccion que desee");
                 while (_coneccion == null)
