@@ -122,7 +122,7 @@ namespace BookerPlus
             this.lbl_argumento.Text = Arg;
             // Grows the form with the label, since the label auto-sizes to the message; 132 covers
             // the bottom panel, padding and box.
-            this.Height=132 + lbl_argumento.Height;
+            this.ClientSize = new Size(this.ClientSize.Width, 132 + lbl_argumento.Height);
         }
         private void btn_op1_Click(object sender, EventArgs e)
         {
