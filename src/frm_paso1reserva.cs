@@ -370,10 +370,11 @@ namespace BookerPlus
             {
                 if (e.RowIndex > -1)
                 {
-                    // Right-click on a row leaves only that row selected, so CurrentRow matches
-                    // the row the menu acts on.
+                    // Right-click on a row leaves only that row selected and makes it current, so
+                    // CurrentRow matches the row the menu acts on.
                     foreach (DataGridViewRow row in obj.SelectedRows)
                         row.Selected = false;
+                    obj.CurrentCell = obj.Rows[e.RowIndex].Cells[0];
                     obj.Rows[e.RowIndex].Selected = true;
                     cmsEliminar.Visible = true;
                     cmsModificar.Visible = true;
