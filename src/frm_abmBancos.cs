@@ -138,7 +138,7 @@ namespace BookerPlus
             ActualizarGrilla(_ctrl.DevolverLista(txt_buscar.Text));
         }
 
-        private void dgrid_servicios_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgrid_sucursales_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewCell _celda = dgrid_sucursales.CurrentCell;
             if (_celda.RowIndex >= 0)

@@ -176,7 +176,7 @@ namespace BookerPlus
         }
 
 
-        private void dgrid_servicios_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgrid_subconceptos_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewCell _dg = dgrid_subconceptos.CurrentCell;
             if (_dg.RowIndex > 0)

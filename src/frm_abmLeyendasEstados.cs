@@ -141,7 +141,7 @@ namespace BookerPlus
             ActualizarGrilla(_ctrl.DevolverListaEstadosLeyendas(txt_buscar.Text));
         }
 
-        private void cb_estados_SelectedIndexChanged(object sender, EventArgs e)
+        private void cb_formasPagos_SelectedIndexChanged(object sender, EventArgs e)
         {
             var current = (cFormaDePago)cb_formasPagos.SelectedItem;
             if (current != null)
@@ -154,9 +154,9 @@ namespace BookerPlus
                     form.DejarPanelDerechoVisible = true;
                     form.ShowDialog();
                     // Unhooked while refilling, as in Shown, so loading the list does not reopen the screen.
-                    this.cb_formasPagos.SelectedIndexChanged -= new System.EventHandler(this.cb_estados_SelectedIndexChanged);
+                    this.cb_formasPagos.SelectedIndexChanged -= new System.EventHandler(this.cb_formasPagos_SelectedIndexChanged);
                     ActualizarCB(_formas.ListaParaComboBox());
-                    this.cb_formasPagos.SelectedIndexChanged += new System.EventHandler(this.cb_estados_SelectedIndexChanged);
+                    this.cb_formasPagos.SelectedIndexChanged += new System.EventHandler(this.cb_formasPagos_SelectedIndexChanged);
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace BookerPlus
             ActualizarCB(_estados.DevolverLista());
             // Hooked only after the combos are filled, so loading the lists does not run this
             // handler and open the payment method screen by itself.
-            this.cb_formasPagos.SelectedIndexChanged += new System.EventHandler(this.cb_estados_SelectedIndexChanged);
+            this.cb_formasPagos.SelectedIndexChanged += new System.EventHandler(this.cb_formasPagos_SelectedIndexChanged);
 
         }
         #region Botones formato

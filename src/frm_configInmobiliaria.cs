@@ -92,7 +92,7 @@ namespace BookerPlus
         /// <summary>
         /// Shown fires only the first time the form is displayed.
         /// </summary>
-        private void frm_configHotel_Shown(object sender, EventArgs e)
+        private void frm_configInmobiliaria_Shown(object sender, EventArgs e)
         {
             this.txt_nombre.Text = cConfiguracion.Inmobiliaria.Nombre;
             this.txt_pagina.Text = cConfiguracion.Inmobiliaria.Pagina;
@@ -383,7 +383,7 @@ namespace BookerPlus
             base.Icon = (Icon) resources.GetObject("$this.Icon");
             base.Name = "frm_configInmobiliaria";
             this.Text = "Datos de la inmobiliaria";
-            base.Shown += new EventHandler(this.frm_configHotel_Shown);
+            base.Shown += new EventHandler(this.frm_configInmobiliaria_Shown);
             base.p_izquierdo.ResumeLayout(false);
             base.p_interiorIzquierdo.ResumeLayout(false);
             base.p_interiorIzquierdo.PerformLayout();

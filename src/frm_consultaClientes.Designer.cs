@@ -222,7 +222,7 @@ namespace BookerPlus
             this.ClientSize = new System.Drawing.Size(671, 391);
             this.Name = "frm_consultaClientes";
             this.Text = "";
-            this.Shown += new System.EventHandler(this.frm_consultaCaja_Shown);
+            this.Shown += new System.EventHandler(this.frm_consultaClientes_Shown);
             this.Controls.SetChildIndex(this.p_abajo, 0);
             this.Controls.SetChildIndex(this.p_izquierdo, 0);
             this.p_izquierdo.ResumeLayout(false);

@@ -26,7 +26,7 @@ namespace BookerPlus
             dgrid_objetos.DataSource = bs_objetos;
         }
 
-        private void frm_consultaCaja_Shown(object sender, EventArgs e)
+        private void frm_consultaClientes_Shown(object sender, EventArgs e)
         {
         }
 

@@ -135,7 +135,7 @@ namespace BookerPlus
             dgrid_objetos.DataSource = bs_objetos;
         }
 
-        private void frm_consultaCaja_Shown(object sender, EventArgs e)
+        private void frm_consultaConceptos_Shown(object sender, EventArgs e)
         {
             ActualizarCB(cajas.DevolverTodas());
             // Filling the concept list selects index 0, which fires SelectedIndexChanged and loads
@@ -594,7 +594,7 @@ namespace BookerPlus
             this.ClientSize = new System.Drawing.Size(816, 387);
             this.Name = "frm_consultaConceptos";
             this.Text = "";
-            this.Shown += new System.EventHandler(this.frm_consultaCaja_Shown);
+            this.Shown += new System.EventHandler(this.frm_consultaConceptos_Shown);
             this.p_izquierdo.ResumeLayout(false);
             this.p_interiorIzquierdo.ResumeLayout(false);
             this.p_buscador.ResumeLayout(false);

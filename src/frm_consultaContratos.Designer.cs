@@ -479,7 +479,7 @@ namespace BookerPlus
             this.ClientSize = new System.Drawing.Size(908, 476);
             this.Name = "frm_consultaContratos";
             this.Text = "";
-            this.Shown += new System.EventHandler(this.frm_consultaCaja_Shown);
+            this.Shown += new System.EventHandler(this.frm_consultaContratos_Shown);
             this.p_izquierdo.ResumeLayout(false);
             this.p_interiorIzquierdo.ResumeLayout(false);
             this.p_buscador.ResumeLayout(false);

@@ -114,7 +114,7 @@ namespace BookerPlus
         /// The two ActualizarCB calls go to different overloads: the contract list fills
         /// cb_contratos and the register list fills cb_cajas.
         /// </summary>
-        private void frm_consultaCaja_Shown(object sender, EventArgs e)
+        private void frm_consultaContratos_Shown(object sender, EventArgs e)
         {
             ActualizarCB(ctrl.DevolverLista());
             CONTROLADORA.ctrlCajas ctrlCaja = new CONTROLADORA.ctrlCajas();

@@ -305,7 +305,7 @@ namespace BookerPlus
             this.ClientSize = new System.Drawing.Size(814, 537);
             this.Name = "frm_consultaUnidadesExternas";
             this.Text = "";
-            this.Shown += new System.EventHandler(this.frm_consultaCaja_Shown);
+            this.Shown += new System.EventHandler(this.frm_consultaUnidadesExternas_Shown);
             this.p_izquierdo.ResumeLayout(false);
             this.p_interiorIzquierdo.ResumeLayout(false);
             this.p_buscador.ResumeLayout(false);

@@ -112,7 +112,7 @@ namespace BookerPlus
 
         }
 
-        private void frm_consultaCaja_Shown(object sender, EventArgs e)
+        private void frm_consultaUnidadesExternas_Shown(object sender, EventArgs e)
         {
             this.ActualizarCB(ctrl.DevolverLista());
             // Subtracting today's day number gives the last day of the previous month. On the 15th
@@ -153,12 +153,12 @@ namespace BookerPlus
                 // opens a chart.
                 if (this.dgrid_objetos.Rows.Count > 0)
                 {
-                    bool meses = true;
-                    // The span is counted in whole days. More than 60 days switches the chart off
-                    // monthly grouping.
-                    if ((this.dtp_hasta.Value - this.dtp_desde.Value).Days > 60) meses = false;
+                    bool porDia = true;
+                    // The span is counted in whole days. More than 60 days switches the chart from
+                    // days to months.
+                    if ((this.dtp_hasta.Value - this.dtp_desde.Value).Days > 60) porDia = false;
                     string x_titulo = "Descripción de la unidad " + ((cUnidadExterna)cb_unidades.SelectedItem).Descripcion;
-                    cGrafico grafico = new cGrafico(x_titulo, meses);
+                    cGrafico grafico = new cGrafico(x_titulo, porDia);
                     foreach (DataGridViewRow row in this.dgrid_objetos.Rows)
                     {
                         decimal importe = Convert.ToDecimal(row.Cells["Importe"].Value);

@@ -41,8 +41,8 @@ namespace BookerPlus
             }
             catch (Exception ex)
             {
-                frm_confirmacion fmfms = new frm_confirmacion("Mensaje", ex.Message, true);
-                fmfms.ShowDialog();
+                frm_confirmacion confirmacion = new frm_confirmacion("Mensaje", ex.Message, true);
+                confirmacion.ShowDialog();
             }
         }
 
@@ -108,8 +108,8 @@ namespace BookerPlus
             }
             catch (Exception ex)
             {
-                frm_confirmacion fmfms = new frm_confirmacion("Mensaje", ex.Message, true);
-                fmfms.ShowDialog();
+                frm_confirmacion confirmacion = new frm_confirmacion("Mensaje", ex.Message, true);
+                confirmacion.ShowDialog();
             }
         }
         public override void btn_reporte_Click(object sender, EventArgs e)

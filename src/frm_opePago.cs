@@ -16,7 +16,7 @@ namespace BookerPlus {
         public ComboBox cb_estadias;
         private BindingSource bs_estadias;
         private Panel p_cotizacion;
-        public Label txt_resultadoCotizado;
+        public Label lbl_resultadoCotizado;
         public Label label9;
         public CONTROLES.TextBox_Decimal txt_cotizacion;
         private IContainer components = null;
@@ -74,7 +74,7 @@ namespace BookerPlus {
         }
 
         //EVENTOS
-        private void frm_opeComun_Shown(object sender, EventArgs e) {
+        private void frm_opePago_Shown(object sender, EventArgs e) {
             if (cConfiguracion.SubconceptoPago != null) {
                 cb_conceptos.Text = cConfiguracion.SubconceptoPago.oConcepto().Descripcion;
                 cb_subconceptos.Text = cConfiguracion.SubconceptoPago.Descripcion;
@@ -129,7 +129,7 @@ namespace BookerPlus {
             this.cb_estadias = new System.Windows.Forms.ComboBox();
             this.bs_estadias = new System.Windows.Forms.BindingSource(this.components);
             this.p_cotizacion = new System.Windows.Forms.Panel();
-            this.txt_resultadoCotizado = new System.Windows.Forms.Label();
+            this.lbl_resultadoCotizado = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.txt_cotizacion = new CONTROLES.TextBox_Decimal();
             this.p_izquierdo.SuspendLayout();
@@ -309,7 +309,7 @@ namespace BookerPlus {
             // 
             // p_cotizacion
             // 
-            this.p_cotizacion.Controls.Add(this.txt_resultadoCotizado);
+            this.p_cotizacion.Controls.Add(this.lbl_resultadoCotizado);
             this.p_cotizacion.Controls.Add(this.label9);
             this.p_cotizacion.Controls.Add(this.txt_cotizacion);
             this.p_cotizacion.Location = new System.Drawing.Point(4, 101);
@@ -317,17 +317,17 @@ namespace BookerPlus {
             this.p_cotizacion.Size = new System.Drawing.Size(401, 76);
             this.p_cotizacion.TabIndex = 193;
             // 
-            // txt_resultadoCotizado
+            // lbl_resultadoCotizado
             // 
-            this.txt_resultadoCotizado.AutoSize = true;
-            this.txt_resultadoCotizado.BackColor = System.Drawing.Color.Transparent;
-            this.txt_resultadoCotizado.Font = new System.Drawing.Font("Segoe UI Light", 13F);
-            this.txt_resultadoCotizado.Location = new System.Drawing.Point(86, 42);
-            this.txt_resultadoCotizado.Margin = new System.Windows.Forms.Padding(3);
-            this.txt_resultadoCotizado.Name = "txt_resultadoCotizado";
-            this.txt_resultadoCotizado.Size = new System.Drawing.Size(138, 25);
-            this.txt_resultadoCotizado.TabIndex = 189;
-            this.txt_resultadoCotizado.Text = "Valor en pesos : ";
+            this.lbl_resultadoCotizado.AutoSize = true;
+            this.lbl_resultadoCotizado.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_resultadoCotizado.Font = new System.Drawing.Font("Segoe UI Light", 13F);
+            this.lbl_resultadoCotizado.Location = new System.Drawing.Point(86, 42);
+            this.lbl_resultadoCotizado.Margin = new System.Windows.Forms.Padding(3);
+            this.lbl_resultadoCotizado.Name = "lbl_resultadoCotizado";
+            this.lbl_resultadoCotizado.Size = new System.Drawing.Size(138, 25);
+            this.lbl_resultadoCotizado.TabIndex = 189;
+            this.lbl_resultadoCotizado.Text = "Valor en pesos : ";
             // 
             // label9
             // 
@@ -361,7 +361,7 @@ namespace BookerPlus {
             this.ClientSize = new System.Drawing.Size(431, 571);
             this.Name = "frm_opePago";
             this.Text = "Operación";
-            this.Shown += new System.EventHandler(this.frm_opeComun_Shown);
+            this.Shown += new System.EventHandler(this.frm_opePago_Shown);
             this.p_izquierdo.ResumeLayout(false);
             this.p_interiorIzquierdo.ResumeLayout(false);
             this.p_datosCuenta.ResumeLayout(false);

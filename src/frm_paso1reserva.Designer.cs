@@ -76,7 +76,7 @@ namespace BookerPlus
             this.label6 = new System.Windows.Forms.Label();
             this.p_abajo = new System.Windows.Forms.Panel();
             this.btn_cancelar = new CONTROLES.ButtonImages();
-            this.txt_patente = new CONTROLES.ButtonImages();
+            this.btn_siguiente = new CONTROLES.ButtonImages();
             this.tt_indicador = new System.Windows.Forms.ToolTip(this.components);
             this.cmsModificar = new System.Windows.Forms.ToolStripMenuItem();
             this.cmsEliminar = new System.Windows.Forms.ToolStripMenuItem();
@@ -867,7 +867,7 @@ namespace BookerPlus
             // 
             this.p_abajo.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.p_abajo.Controls.Add(this.btn_cancelar);
-            this.p_abajo.Controls.Add(this.txt_patente);
+            this.p_abajo.Controls.Add(this.btn_siguiente);
             this.p_abajo.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.p_abajo.Location = new System.Drawing.Point(0, 457);
             this.p_abajo.Name = "p_abajo";
@@ -903,33 +903,33 @@ namespace BookerPlus
             this.btn_cancelar.UseVisualStyleBackColor = false;
             this.btn_cancelar.Click += new System.EventHandler(this.btn_cancelar_Click);
             // 
-            // txt_patente
+            // btn_siguiente
             // 
-            this.txt_patente.Alineacion = System.Drawing.ContentAlignment.MiddleCenter;
-            this.txt_patente.BackColor = System.Drawing.Color.FromArgb(166, 70, 134);
-            this.txt_patente.BackcolorEnableFalse = System.Drawing.Color.FromArgb(196, 204, 201);
-            this.txt_patente.BackcolorMouseDown = System.Drawing.Color.FromArgb(125, 53, 101);
-            this.txt_patente.BackcolorOnEnter = System.Drawing.Color.FromArgb(192, 102, 242);
-            this.txt_patente.BackcolorOnNothing = System.Drawing.Color.FromArgb(166, 70, 134);
-            this.txt_patente.BackgroundImage = global::BookerPlus.Properties.Resources.sig;
-            this.txt_patente.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.txt_patente.Dock = System.Windows.Forms.DockStyle.Right;
-            this.txt_patente.FlatAppearance.BorderSize = 0;
-            this.txt_patente.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.txt_patente.Font = new System.Drawing.Font("Segoe UI", 12F);
-            this.txt_patente.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.txt_patente.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.txt_patente.ImageEnableFalse = null;
-            this.txt_patente.ImageOnMouseDown = global::BookerPlus.Properties.Resources.sig;
-            this.txt_patente.ImageOnMouseEnter = global::BookerPlus.Properties.Resources.sig;
-            this.txt_patente.ImageOnNothing = global::BookerPlus.Properties.Resources.sig;
-            this.txt_patente.Location = new System.Drawing.Point(929, 10);
-            this.txt_patente.Name = "txt_patente";
-            this.txt_patente.Size = new System.Drawing.Size(171, 31);
-            this.txt_patente.TabIndex = 220;
-            this.txt_patente.Text = "       Siguiente";
-            this.txt_patente.UseVisualStyleBackColor = false;
-            this.txt_patente.Click += new System.EventHandler(this.btn_siguiente_Click);
+            this.btn_siguiente.Alineacion = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_siguiente.BackColor = System.Drawing.Color.FromArgb(166, 70, 134);
+            this.btn_siguiente.BackcolorEnableFalse = System.Drawing.Color.FromArgb(196, 204, 201);
+            this.btn_siguiente.BackcolorMouseDown = System.Drawing.Color.FromArgb(125, 53, 101);
+            this.btn_siguiente.BackcolorOnEnter = System.Drawing.Color.FromArgb(192, 102, 242);
+            this.btn_siguiente.BackcolorOnNothing = System.Drawing.Color.FromArgb(166, 70, 134);
+            this.btn_siguiente.BackgroundImage = global::BookerPlus.Properties.Resources.sig;
+            this.btn_siguiente.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btn_siguiente.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btn_siguiente.FlatAppearance.BorderSize = 0;
+            this.btn_siguiente.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_siguiente.Font = new System.Drawing.Font("Segoe UI", 12F);
+            this.btn_siguiente.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_siguiente.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btn_siguiente.ImageEnableFalse = null;
+            this.btn_siguiente.ImageOnMouseDown = global::BookerPlus.Properties.Resources.sig;
+            this.btn_siguiente.ImageOnMouseEnter = global::BookerPlus.Properties.Resources.sig;
+            this.btn_siguiente.ImageOnNothing = global::BookerPlus.Properties.Resources.sig;
+            this.btn_siguiente.Location = new System.Drawing.Point(929, 10);
+            this.btn_siguiente.Name = "btn_siguiente";
+            this.btn_siguiente.Size = new System.Drawing.Size(171, 31);
+            this.btn_siguiente.TabIndex = 220;
+            this.btn_siguiente.Text = "       Siguiente";
+            this.btn_siguiente.UseVisualStyleBackColor = false;
+            this.btn_siguiente.Click += new System.EventHandler(this.btn_siguiente_Click);
             // 
             // cmsModificar
             // 
@@ -995,7 +995,7 @@ namespace BookerPlus
             this.Name = "frm_paso1reserva";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Nueva reserva";
-            this.Shown += new System.EventHandler(this.frm_reserva_Shown);
+            this.Shown += new System.EventHandler(this.frm_paso1reserva_Shown);
             this.p_izquierdo.ResumeLayout(false);
             this.p_cliente.ResumeLayout(false);
             this.p_cliente.PerformLayout();
@@ -1033,7 +1033,7 @@ namespace BookerPlus
         private System.Windows.Forms.Label label2;
         protected System.Windows.Forms.Panel p_abajo;
         protected CONTROLES.ButtonImages btn_cancelar;
-        protected CONTROLES.ButtonImages txt_patente;
+        protected CONTROLES.ButtonImages btn_siguiente;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label4;

@@ -135,12 +135,11 @@ namespace BookerPlus
             cEstado Seleccionada = (cEstado)cb_estados.SelectedItem;
             if (Seleccionada != null)
             {
-                // txt_patente is the "next" button (its Click runs btn_siguiente_Click). Its
-                // caption tells whether a deposit step follows.
+                // The caption of the "next" button tells whether a deposit step follows.
                 if (Seleccionada.Senia)
-                    txt_patente.Text = "Realizar seña";
+                    btn_siguiente.Text = "Realizar seña";
                 else
-                    txt_patente.Text = "Finalizar";
+                    btn_siguiente.Text = "Finalizar";
             }
         }
         private void btn_siguiente_Click(object sender, EventArgs e)
@@ -235,7 +234,7 @@ namespace BookerPlus
         {
             this.Close();
         }
-        private void frm_reserva_Shown(object sender, EventArgs e)
+        private void frm_paso1reserva_Shown(object sender, EventArgs e)
         {
             cb_comidas.DataSource=Enum.GetValues(typeof(eComida));
             cb_comidas.SelectedItem=eComida.Desayuno;

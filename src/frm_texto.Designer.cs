@@ -34,7 +34,7 @@ namespace BookerPlus
             this.txt_descripcion = new System.Windows.Forms.TextBox();
             this.lbl_argumento = new System.Windows.Forms.Label();
             this.p_abajo = new System.Windows.Forms.Panel();
-            this.btn_no = new CONTROLES.ButtonImages();
+            this.btn_aceptar = new CONTROLES.ButtonImages();
             this.p_izquierdo.SuspendLayout();
             this.p_interiorIzquierdo.SuspendLayout();
             this.p_abajo.SuspendLayout();
@@ -96,7 +96,7 @@ namespace BookerPlus
             // p_abajo
             // 
             this.p_abajo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.p_abajo.Controls.Add(this.btn_no);
+            this.p_abajo.Controls.Add(this.btn_aceptar);
             this.p_abajo.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.p_abajo.Location = new System.Drawing.Point(0, 137);
             this.p_abajo.Name = "p_abajo";
@@ -104,33 +104,33 @@ namespace BookerPlus
             this.p_abajo.Size = new System.Drawing.Size(356, 51);
             this.p_abajo.TabIndex = 6;
             // 
-            // btn_no
+            // btn_aceptar
             // 
-            this.btn_no.Alineacion = System.Drawing.ContentAlignment.MiddleCenter;
-            this.btn_no.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(166)))), ((int)(((byte)(70)))), ((int)(((byte)(134)))));
-            this.btn_no.BackcolorEnableFalse = System.Drawing.Color.FromArgb(((int)(((byte)(196)))), ((int)(((byte)(204)))), ((int)(((byte)(201)))));
-            this.btn_no.BackcolorMouseDown = System.Drawing.Color.FromArgb(((int)(((byte)(125)))), ((int)(((byte)(53)))), ((int)(((byte)(101)))));
-            this.btn_no.BackcolorOnEnter = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(102)))), ((int)(((byte)(242)))));
-            this.btn_no.BackcolorOnNothing = System.Drawing.Color.FromArgb(((int)(((byte)(166)))), ((int)(((byte)(70)))), ((int)(((byte)(134)))));
-            this.btn_no.BackgroundImage = global::BookerPlus.Properties.Resources.si;
-            this.btn_no.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.btn_no.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btn_no.FlatAppearance.BorderSize = 0;
-            this.btn_no.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btn_no.Font = new System.Drawing.Font("Segoe UI", 12F);
-            this.btn_no.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_no.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btn_no.ImageEnableFalse = null;
-            this.btn_no.ImageOnMouseDown = global::BookerPlus.Properties.Resources.si_hover;
-            this.btn_no.ImageOnMouseEnter = global::BookerPlus.Properties.Resources.si_hover;
-            this.btn_no.ImageOnNothing = global::BookerPlus.Properties.Resources.si;
-            this.btn_no.Location = new System.Drawing.Point(236, 10);
-            this.btn_no.Name = "btn_no";
-            this.btn_no.Size = new System.Drawing.Size(110, 31);
-            this.btn_no.TabIndex = 4;
-            this.btn_no.Text = "       Aceptar";
-            this.btn_no.UseVisualStyleBackColor = false;
-            this.btn_no.Click += new System.EventHandler(this.btn_no_Click);
+            this.btn_aceptar.Alineacion = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_aceptar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(166)))), ((int)(((byte)(70)))), ((int)(((byte)(134)))));
+            this.btn_aceptar.BackcolorEnableFalse = System.Drawing.Color.FromArgb(((int)(((byte)(196)))), ((int)(((byte)(204)))), ((int)(((byte)(201)))));
+            this.btn_aceptar.BackcolorMouseDown = System.Drawing.Color.FromArgb(((int)(((byte)(125)))), ((int)(((byte)(53)))), ((int)(((byte)(101)))));
+            this.btn_aceptar.BackcolorOnEnter = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(102)))), ((int)(((byte)(242)))));
+            this.btn_aceptar.BackcolorOnNothing = System.Drawing.Color.FromArgb(((int)(((byte)(166)))), ((int)(((byte)(70)))), ((int)(((byte)(134)))));
+            this.btn_aceptar.BackgroundImage = global::BookerPlus.Properties.Resources.si;
+            this.btn_aceptar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.btn_aceptar.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btn_aceptar.FlatAppearance.BorderSize = 0;
+            this.btn_aceptar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_aceptar.Font = new System.Drawing.Font("Segoe UI", 12F);
+            this.btn_aceptar.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_aceptar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btn_aceptar.ImageEnableFalse = null;
+            this.btn_aceptar.ImageOnMouseDown = global::BookerPlus.Properties.Resources.si_hover;
+            this.btn_aceptar.ImageOnMouseEnter = global::BookerPlus.Properties.Resources.si_hover;
+            this.btn_aceptar.ImageOnNothing = global::BookerPlus.Properties.Resources.si;
+            this.btn_aceptar.Location = new System.Drawing.Point(236, 10);
+            this.btn_aceptar.Name = "btn_aceptar";
+            this.btn_aceptar.Size = new System.Drawing.Size(110, 31);
+            this.btn_aceptar.TabIndex = 4;
+            this.btn_aceptar.Text = "       Aceptar";
+            this.btn_aceptar.UseVisualStyleBackColor = false;
+            this.btn_aceptar.Click += new System.EventHandler(this.btn_aceptar_Click);
             // 
             // frm_texto
             // 
@@ -164,7 +164,7 @@ namespace BookerPlus
         protected System.Windows.Forms.Panel p_interiorIzquierdo;
         private System.Windows.Forms.Label lbl_argumento;
         protected System.Windows.Forms.Panel p_abajo;
-        protected CONTROLES.ButtonImages btn_no;
+        protected CONTROLES.ButtonImages btn_aceptar;
         private System.Windows.Forms.TextBox txt_descripcion;
     }
 }

@@ -39,7 +39,7 @@ namespace BookerPlus
             Close();
         }
 
-        private void btn_no_Click(object sender, EventArgs e)
+        private void btn_aceptar_Click(object sender, EventArgs e)
         {
             _texto = txt_descripcion.Text;
             Close();
@@ -52,7 +52,7 @@ namespace BookerPlus
         }
 
         /// <summary>
-        /// Enter, char 13, accepts just like the Aceptar button, btn_no.
+        /// Enter, char 13, accepts just like the Aceptar button, btn_aceptar.
         /// </summary>
         private void txt_descripcion_KeyPress(object sender, KeyPressEventArgs e)
         {

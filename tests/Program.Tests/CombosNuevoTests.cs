@@ -93,7 +93,7 @@ namespace BookerPlus.Tests
 
             Form reserva = Abrir(new frm_paso1reserva());
             ComboBox localidades = Campo<ComboBox>(reserva, "cb_localidades");
-            Assert.Equal(1, Nuevo(localidades, d => { Campo<TextBox>(d, "txt_descripcion").Text = "Tandil"; Formas.Click(d, "btn_no"); }));
+            Assert.Equal(1, Nuevo(localidades, d => { Campo<TextBox>(d, "txt_descripcion").Text = "Tandil"; Formas.Click(d, "btn_aceptar"); }));
             Assert.Equal("Tandil", localidades.Text);
             reserva.Close();
         }

@@ -106,7 +106,7 @@ namespace BookerPlus.Tests
             Assert.Equal("6000", Campo<Label>(frm, "lbl_Total").Text);
             ComboBox estados = Campo<ComboBox>(frm, "cb_estados");
             estados.SelectedItem = estados.Items.Cast<cEstado>().First(e => e.Senia == (senia != null));
-            Assert.Empty(ConDialogos(() => Campo<Button>(frm, "txt_patente").PerformClick()));
+            Assert.Empty(ConDialogos(() => Campo<Button>(frm, "btn_siguiente").PerformClick()));
             if (senia != null)
             {
                 frm_paso3operacion paso3 = Application.OpenForms.OfType<frm_paso3operacion>().Single();
@@ -213,7 +213,7 @@ namespace BookerPlus.Tests
 
             ComboBox estados = Campo<ComboBox>(frm, "cb_estados");
             estados.SelectedItem = estados.Items.Cast<cEstado>().First(e => !e.Senia);
-            Assert.Empty(ConDialogos(() => Campo<Button>(frm, "txt_patente").PerformClick()));
+            Assert.Empty(ConDialogos(() => Campo<Button>(frm, "btn_siguiente").PerformClick()));
             cCliente rosa = new ctrlClientes().Buscar(40999888);
             Assert.Equal(new[] { "Rosa Díaz", "" }, new[] { rosa.Nombre, rosa.Profesion() });
             Assert.Equal("Abogado", new ctrlClientes().Buscar(_cliente.DNI).Profesion());
