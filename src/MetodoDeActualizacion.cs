@@ -66,7 +66,7 @@ namespace BookerPlus
                                             if (nuevo.Modificar)
                                             {
                                                 ocupacion = ctrlRegistros.ModificarOcupacionComun(ocupacion, nuevo);
-                                                ctrlPanelContenedorOcupaciones.Activa().RepintarOcupacion(ocupacion as cOcupacion);
+                                                ctrlPanelContenedorOcupaciones.Activa().RepintarOcupacion(ocupacion);
                                             }
                                         }
                                     }
@@ -91,7 +91,7 @@ namespace BookerPlus
                                             {
                                                 ocupacion = ctrlRegistros.EliminarOcupacionComun(nuevo);
                                                 if (ocupacion != null)
-                                                    ctrlPanelContenedorOcupaciones.Activa().EliminarOcupacion(ocupacion as cOcupacion);
+                                                    ctrlPanelContenedorOcupaciones.Activa().EliminarOcupacion(ocupacion);
                                             }
                                         OCupaciones = true;
                                         #endregion

@@ -310,7 +310,7 @@ namespace BookerPlus
                 // The retired list is passed as List<object>; the cast throws if the controller
                 // returns any other list type. The grid is refreshed only when DarDeAlta reports
                 // that something was reinstated.
-                frm_deBajas ver = new frm_deBajas((List<object>)_ctrl.DevolverListaBajas(), "Cuentas");
+                frm_deBajas ver = new frm_deBajas(_ctrl.DevolverListaBajas(), "Cuentas");
                 ver.ShowDialog();
 
                 if (_ctrl.DarDeAlta(ver.ListaParaAltas))

@@ -620,7 +620,7 @@ namespace BookerPlus
         {
             try
             {
-                frm_seleccion frm = new frm_seleccion((List<object>)_clientes.BuscarPorNombre(txt_nombre.Text), "Seleccione el cliente");
+                frm_seleccion frm = new frm_seleccion(_clientes.BuscarPorNombre(txt_nombre.Text), "Seleccione el cliente");
                 frm.ShowDialog();
                 if (frm.ObjetoSeleccionado != null)
                 {
