@@ -68,7 +68,7 @@ namespace BookerPlus
         private void txt_buscar_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter key. Marking the event handled keeps the text box from processing it further.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 ActualizarGrilla(_ctrl.DevolverLista(txt_buscar.Text));
                 e.Handled = true;

@@ -71,7 +71,7 @@ namespace BookerPlus {
         /// Enter (char 13) saves. Marking it handled keeps the key from reaching the text box.
         /// </summary>
         private void txt_descripcion_KeyPress(object sender, KeyPressEventArgs e) {
-            if (e.KeyChar == (char)13) {
+            if (e.KeyChar == (char)Keys.Return) {
                 btn_guardar.PerformClick();
                 e.Handled = true;
             }

@@ -77,7 +77,7 @@ namespace BookerPlus
         /// <summary>Enter (char 13) in a field saves, as F7 does.</summary>
         protected void txt_nombre_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 if (p_guardar.Visible && btn_guardar.Enabled)
                     btn_guardar.PerformClick();

@@ -56,7 +56,7 @@ namespace BookerPlus
 
         private void txt_descripcion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 btn_guardar.PerformClick();
                 e.Handled = true;

@@ -37,7 +37,7 @@ namespace BookerPlus
         /// <summary>Enter saves.</summary>
         private void txt_numero_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 btn_guardar.PerformClick();
                 e.Handled = true;

@@ -441,7 +441,7 @@ namespace BookerPlus
                 // Digits and Enter pass through along with any control key such as Backspace;
                 // every other character is swallowed, so Convert.ToInt32 only sees digits, though
                 // a very long number can still overflow and reach the catch.
-                String caracteres_permitidos = "0123456789" + Convert.ToChar(13);
+                String caracteres_permitidos = "0123456789" + Convert.ToChar(Keys.Return);
 
                 if (caracteres_permitidos.Contains(e.KeyChar.ToString()) || char.IsControl(e.KeyChar))
                     e.Handled = false;

@@ -56,7 +56,7 @@ namespace BookerPlus
         /// </summary>
         private void txt_descripcion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 _texto = txt_descripcion.Text;
                 Close();

@@ -146,7 +146,7 @@ namespace BookerPlus
         private void txt_importe_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter (char 13) acts as the first button.
-            if (e.KeyChar == Convert.ToChar(13))
+            if (e.KeyChar == Convert.ToChar(Keys.Return))
                 btn_op1_Click(sender, e);
         }
         private void frm_vistaDeDatos_Activated(object sender, EventArgs e)
