@@ -709,7 +709,7 @@ namespace BookerPlus
                         // A receipt is shown only for payment methods that do not send data.
                         if (!llegoSenia.FormaPago.EnviarDatos)
                         {
-                            REPORTES.PagoFrm rep = new REPORTES.PagoFrm((CLASES.cPago)llegoSenia, this.Reserva);
+                            REPORTES.PagoFrm rep = new REPORTES.PagoFrm(llegoSenia, this.Reserva);
                             rep.Show(); //No imprimir/guardar
                         }
                     }
