@@ -39,6 +39,9 @@ namespace BookerPlus
         {
             txt_nombre.Clear();
             txt_descripcion.Clear();
+            txt_banios.Text = txt_banios.TextDefault;
+            _listaAdicionales.Clear();
+            ActualizarGrilla(_listaAdicionales);
             _oUnidad = null;
         }
 

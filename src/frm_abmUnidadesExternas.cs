@@ -49,6 +49,10 @@ namespace BookerPlus
         {
             this.txt_nombre.Clear();
             this.txt_descripcion.Clear();
+            this.txt_direccion.Clear();
+            this.txt_banios.Text = txt_banios.TextDefault;
+            _listaAdicionales.Clear();
+            ActualizarGrilla(_listaAdicionales);
 
             _oUnidad = null;
         }

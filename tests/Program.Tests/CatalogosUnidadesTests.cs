@@ -144,6 +144,9 @@ namespace BookerPlus.Tests
             new ctrlTiposLugares().Agregar(deptos);
             new ctrlPropietarios().Agregar(new cPropietario(20111222, "Juan Pérez", "", "", "", "", null));
             new ctrlPropietarios().Agregar(new cPropietario(27333444, "Ana López", "", "", "", "", null));
+            cTipoLugar cocheras = new cTipoLugar("Cocheras", false, false);
+            new ctrlTiposLugares().Agregar(cocheras);
+            new ctrlAdicionales().Guardar(null, new cAdicional("Cochera 1", cocheras));
             frm_abmUnidadesExternas frm = new frm_abmUnidadesExternas(deptos);
             frm.Show();
             ComboBox duenios = Campo<ComboBox>(frm, "cb_propietarios");
@@ -154,9 +157,18 @@ namespace BookerPlus.Tests
             };
             AgregarDos(frm, n => llenar(n, "Ana López"), "Depto A", "Depto B");
             Elegir(frm, 1);
-            ConDialogos(() => { Click(frm, "btn_modificar"); llenar("Depto B", "Juan Pérez"); Click(frm, "btn_guardar"); });
-            Assert.Equal(new[] { "Depto A Ana López", "Depto B Juan Pérez" },
-                         new ctrlUnidadesExternas().DevolverLista().Select(u => u.Nombre + " " + u.oPropietario().Nombre));
+            ConDialogos(() =>
+            {
+                Click(frm, "btn_modificar"); llenar("Depto B", "Juan Pérez"); Texto(frm, "txt_banios", "2");
+                frm.GetType().GetMethod("cmsNueva_MouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+                Campo<ToolStripMenuItem>(frm, "cmsNueva").DropDownItems[0].PerformClick();
+                Click(frm, "btn_guardar");
+            }, f => { Campo<DataGridView>(f, "dgrid_objetos").CurrentCell = Campo<DataGridView>(f, "dgrid_objetos").Rows[0].Cells[0]; Click(f, "btn_aceptar"); });
+            // The next new unit starts blank: no address, one bath and none of the extras of the unit saved before.
+            AgregarDos(frm, n => Texto(frm, "txt_nombre", n), "Depto C");
+            Assert.Equal(new[] { "Depto A Ana López 1 0", "Depto B Juan Pérez 2 1", "Depto C Ana López 1 0" },
+                         new ctrlUnidadesExternas().DevolverLista().Select(u => u.Nombre + " " + u.oPropietario().Nombre + " " + u.Baños + " " + u.Adicionales().Count));
+            Assert.Equal("", new ctrlUnidadesExternas().DevolverLista()[2].Direccion);
             Assert.Empty(new ctrlUnidades().DevolverListaHotel());
 
             // Eliminar says false for a unit in use: the form offers to deactivate it; Ver Bajas restores it.
@@ -166,8 +178,8 @@ namespace BookerPlus.Tests
             Assert.Contains("de baja", ConDialogos(() => Click(frm, "btn_eliminar")).Single());
             Assert.Single(new ctrlUnidadesExternas().DevolverListaBajas());
             ConDialogos(() => Click(frm, "btn_verBajas"));
-            Assert.Equal(2, new ctrlUnidadesExternas().DevolverLista().Count);
-            Assert.Equal(2, Campo<DataGridView>(frm, "dgrid_objetos").Rows.Count);
+            Assert.Equal(3, new ctrlUnidadesExternas().DevolverLista().Count);
+            Assert.Equal(3, Campo<DataGridView>(frm, "dgrid_objetos").Rows.Count);
             frm.Close();
         }
 
@@ -193,7 +205,9 @@ namespace BookerPlus.Tests
             cUnidad u101 = new ctrlUnidades().DevolverListaHotel()[0];
             Assert.Equal("Vista al mar Cochera 1", u101.Descripcion + " " + u101.Adicionales().Single().Nombre);
             Assert.Equal(new[] { "Ingrese el nombre de la unidad." }, ConDialogos(() => { Click(frm, "btn_agregar"); Click(frm, "btn_guardar"); }));
-            Click(frm, "btn_cancelar");
+            // The next new unit does not take the extras of the unit saved before.
+            ConDialogos(() => { Texto(frm, "txt_nombre", "103"); Click(frm, "btn_guardar"); });
+            Assert.Empty(new ctrlUnidades().DevolverListaHotel().Single(u => u.Nombre == "103").Adicionales());
 
             cDatos.Ejecutar("INSERT INTO OCUPACIONES (id_ocupacion, id_lugar, desde, hasta, importe) VALUES (1, @l, @d, @d, 0)", "@l", u101.ID(), "@d", DateTime.Today);
             Assert.True(new ctrlUnidades().EstaEnUso(u101));
@@ -203,7 +217,7 @@ namespace BookerPlus.Tests
             Assert.Contains("de baja", ConDialogos(() => Click(frm, "btn_eliminar")).Single());
             Assert.Single(new ctrlUnidades().DevolverListaBajas());
             ConDialogos(() => Click(frm, "btn_verBajas"));
-            Assert.Equal(2, Grilla(frm).Count);
+            Assert.Equal(3, Grilla(frm).Count);
             Assert.Empty(new ctrlUnidades().DevolverListaBajas());
             frm.Close();
         }
