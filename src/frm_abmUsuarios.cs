@@ -217,16 +217,19 @@ namespace BookerPlus
 
         /// <summary>
         /// This runs every time the form regains focus, so permissions added in `frm_abmPermisos`
-        /// appear in the combo on return.
+        /// appear in the combo on return. The permission chosen before is chosen again.
         /// </summary>
         private void frm_abmUsuarios_Activated(object sender, EventArgs e)
         {
             ctrlPermisos _ctrlPermisos = new ctrlPermisos();
+            cPermiso elegido = (cPermiso)cb_permisos.SelectedItem;
             cb_permisos.SelectedIndexChanged -= cb_permisos_SelectedIndexChanged;
             cb_permisos.DataSource = null;
             bs_permisos.DataSource = _ctrlPermisos.ListaParaComboBox();
             this.cb_permisos.DataSource = bs_permisos;
             this.cb_permisos.DisplayMember = "Nombre";
+            if (elegido != null)
+                cb_permisos.Text = elegido.Nombre;
             cb_permisos.SelectedIndexChanged += cb_permisos_SelectedIndexChanged;
         }
 

@@ -113,13 +113,16 @@ namespace BookerPlus.Tests
             Persona(f, "20333444", "Laura"); Campo<TextBox>(f, "txt_pass").Text = "1234"; Elegir(f, "cb_permisos", "Administrador"); Click(f, "btn_guardar");
             Persona(f, "21444555", "Pedro"); Campo<TextBox>(f, "txt_pass").Text = "5678"; Elegir(f, "cb_permisos", "Recepción");
             _pin = "5678"; Click(f, "btn_guardar"); // Pedro does not exist yet and Laura's PIN is another: refused
+            // A profile stored meanwhile on the permissions screen, the users screen is activated again: it keeps Recepción.
+            new ctrlPermisos().Guardar(null, new cPermiso("Cocina", false, false, false, false, false, true, false, false, false, false, false, false));
+            Abrir(f);
             _pin = "1234"; Click(f, "btn_guardar");
             f.Close();
             ctrlUsuarios ctrl = new ctrlUsuarios();
             cUsuario pedro = ctrl.Buscar(21444555);
             Assert.True(ctrl.Login(pedro, "5678"));
             Assert.False(ctrl.Login(pedro, "1234"));
-            Assert.Equal("Defecto", pedro.oInterfaz().Nombre);
+            Assert.Equal("Defecto Recepción", pedro.oInterfaz().Nombre + " " + pedro.Permiso.Nombre);
             Assert.False(ctrl.PermisoParaEditarUsuarios("5678"));
             ctrl.DarBaja(pedro);
             Assert.False(ctrl.Login(pedro, "5678"));
