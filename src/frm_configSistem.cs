@@ -169,7 +169,8 @@ namespace BookerPlus
                 return;
 
             // The concept with ID -1 opens the concepts editor. The list is then reloaded so that
-            // concepts added or changed there appear in this combo.
+            // concepts added or changed there appear in this combo, and the sub-concepts are those
+            // of the concept it is on after the reload.
             if (concepto.ID() == -1)
             {
                 frm_abmConceptos abm = new frm_abmConceptos();
@@ -180,6 +181,7 @@ namespace BookerPlus
                 bs_senias.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_conceptosSenias.DataSource = bs_senias;
                 cb_conceptosSenias.SelectedIndexChanged += cb_conceptosSenias_SelectedIndexChanged;
+                concepto = (cConcepto)cb_conceptosSenias.SelectedItem;
             }
             // The sub-concept list is replaced, so the binding is reset with its metadata as well.
             bs_subSenias.ResetBindings(true);
@@ -207,6 +209,7 @@ namespace BookerPlus
                 bs_pagos.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_conceptosPago.DataSource = bs_pagos;
                 cb_conceptosPago.SelectedIndexChanged += cb_conceptosPago_SelectedIndexChanged;
+                concepto = (cConcepto)cb_conceptosPago.SelectedItem;
             }
             bs_subPagos.ResetBindings(true);
             bs_subPagos.DataSource = concepto.Subconceptos();
@@ -232,6 +235,7 @@ namespace BookerPlus
                 bs_ventas.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_conceptosVenta.DataSource = bs_ventas;
                 cb_conceptosVenta.SelectedIndexChanged += cb_conceptosVenta_SelectedIndexChanged;
+                concepto = (cConcepto)cb_conceptosVenta.SelectedItem;
             }
             bs_subVentas.ResetBindings(true);
             bs_subVentas.DataSource = concepto.Subconceptos();
@@ -258,6 +262,7 @@ namespace BookerPlus
                 bs_aCuenta.DataSource = conceptos.ListaParaComboBoxConNinguno();
                 cb_ConceptosACuenta.DataSource = bs_aCuenta;
                 cb_ConceptosACuenta.SelectedIndexChanged += cb_conceptosACuenta_SelectedIndexChanged;
+                concepto = (cConcepto)cb_ConceptosACuenta.SelectedItem;
             }
             bs_subACuenta.ResetBindings(true);
             bs_subACuenta.DataSource = concepto.Subconceptos();

@@ -91,6 +91,18 @@ namespace BookerPlus.Tests
             Assert.Equal("Doble", tipos.Text);
             unidades.Close();
 
+            // A concept saved there comes with its own subconcepts, not those of the entry.
+            Form sistema = Abrir(new frm_configSistem());
+            ComboBox senias = Campo<ComboBox>(sistema, "cb_conceptosSenias");
+            Assert.Equal(1, Nuevo(senias, d =>
+            {
+                cConcepto gas = new cConcepto("Gas", false, true);
+                gas.Subconceptos(new List<cSubconcepto> { new cSubconcepto("Garrafa", false, null) });
+                new ctrlConceptos().Guardar(null, gas);
+            }));
+            Assert.Equal("Gas Garrafa", senias.Text + " " + Campo<ComboBox>(sistema, "cb_subconceptosSenias").Text);
+            sistema.Close();
+
             Form reserva = Abrir(new frm_paso1reserva());
             ComboBox localidades = Campo<ComboBox>(reserva, "cb_localidades");
             Assert.Equal(1, Nuevo(localidades, d => { Campo<TextBox>(d, "txt_descripcion").Text = "Tandil"; Formas.Click(d, "btn_aceptar"); }));
