@@ -34,6 +34,20 @@ namespace BookerPlus.Tests
                 ConDialogos(() => { Click(frm, "btn_agregar"); llenar(n); Click(frm, "btn_guardar"); });
         }
 
+        /// <summary>Right-click menu "Nueva", its first place type: the selection of extras opens (answered by ElegirPrimero).</summary>
+        static void NuevoAdicional(Form frm)
+        {
+            frm.GetType().GetMethod("cmsNueva_MouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+            Campo<ToolStripMenuItem>(frm, "cmsNueva").DropDownItems[0].PerformClick();
+        }
+
+        static void ElegirPrimero(Form seleccion)
+        {
+            DataGridView g = Campo<DataGridView>(seleccion, "dgrid_objetos");
+            g.CurrentCell = g.Rows[0].Cells[0];
+            Click(seleccion, "btn_aceptar");
+        }
+
         [Fact]
         public void TiposDeReservaSeAgreganModificanYEliminanYSinNombreAvisan()
         {
@@ -160,10 +174,9 @@ namespace BookerPlus.Tests
             ConDialogos(() =>
             {
                 Click(frm, "btn_modificar"); llenar("Depto B", "Juan Pérez"); Texto(frm, "txt_banios", "2");
-                frm.GetType().GetMethod("cmsNueva_MouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
-                Campo<ToolStripMenuItem>(frm, "cmsNueva").DropDownItems[0].PerformClick();
+                NuevoAdicional(frm);
                 Click(frm, "btn_guardar");
-            }, f => { Campo<DataGridView>(f, "dgrid_objetos").CurrentCell = Campo<DataGridView>(f, "dgrid_objetos").Rows[0].Cells[0]; Click(f, "btn_aceptar"); });
+            }, ElegirPrimero);
             // The next new unit starts blank: no address, one bath and none of the extras of the unit saved before.
             AgregarDos(frm, n => Texto(frm, "txt_nombre", n), "Depto C");
             Assert.Equal(new[] { "Depto A Ana López 1 0", "Depto B Juan Pérez 2 1", "Depto C Ana López 1 0" },
@@ -198,10 +211,9 @@ namespace BookerPlus.Tests
             {
                 Click(frm, "btn_modificar");
                 Texto(frm, "txt_descripcion", "Vista al mar");
-                frm.GetType().GetMethod("cmsNueva_MouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
-                Campo<ToolStripMenuItem>(frm, "cmsNueva").DropDownItems[0].PerformClick();
+                NuevoAdicional(frm);
                 Click(frm, "btn_guardar");
-            }, f => { Campo<DataGridView>(f, "dgrid_objetos").CurrentCell = Campo<DataGridView>(f, "dgrid_objetos").Rows[0].Cells[0]; Click(f, "btn_aceptar"); });
+            }, ElegirPrimero);
             cUnidad u101 = new ctrlUnidades().DevolverListaHotel()[0];
             Assert.Equal("Vista al mar Cochera 1", u101.Descripcion + " " + u101.Adicionales().Single().Nombre);
             Assert.Equal(new[] { "Ingrese el nombre de la unidad." }, ConDialogos(() => { Click(frm, "btn_agregar"); Click(frm, "btn_guardar"); }));
